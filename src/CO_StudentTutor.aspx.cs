@@ -25,6 +25,29 @@ public partial class CO_StudentTutor : System.Web.UI.Page
         // its own filter, so counting here again would only repeat that work.
         if (!IsPostBack)
         {
+            load_college();
+            loadsem(); loadsec(); load_export(); display();
+            cb_sem1.Checked = false; cbl_sem1.ClearSelection();
+            cb_sec1.Checked = false; cbl_sec1.ClearSelection();
+            txt_sem1.Text = "--Select--"; txt_sec1.Text = "--Select--";
+
+            ddl_edudepartment.Attributes.Add("readonly", "readonly");
+            Panel5.Visible = false;
+            Panel6.Visible = false;
+            Panel10.Visible = false;
+            Panel11.Visible = false;
+            Panel12.Visible = false;
+            Panel13.Visible = false;
+            Panel14.Visible = false;
+            Panel15.Visible = false;
+            Panel16.Visible = false;
+            Panel17.Visible = false;
+            Panel18.Visible = false;
+            Panel19.Visible = false;
+            Panel20.Visible = false;
+            Panel21.Visible = false;
+            Panel22.Visible = false;
+            Panel23.Visible = false;
             megcount_hostel();
             megcount_building();
             megcount_floor();

@@ -59,35 +59,6 @@ public partial class CO_StudentTutor : System.Web.UI.Page
 
     static string staffcode = "";
     SqlCommand cmd;
-    protected void Page_Load(object sender, EventArgs e)
-    {
-        if (!IsPostBack)
-        {
-            load_college();
-            loadsem(); loadsec(); load_export(); display();
-            cb_sem1.Checked = false; cbl_sem1.ClearSelection();
-            cb_sec1.Checked = false; cbl_sec1.ClearSelection();
-            txt_sem1.Text = "--Select--"; txt_sec1.Text = "--Select--";
-
-            ddl_edudepartment.Attributes.Add("readonly", "readonly");
-            Panel5.Visible = false;
-            Panel6.Visible = false;
-            Panel10.Visible = false;
-            Panel11.Visible = false;
-            Panel12.Visible = false;
-            Panel13.Visible = false;
-            Panel14.Visible = false;
-            Panel15.Visible = false;
-            Panel16.Visible = false;
-            Panel17.Visible = false;
-            Panel18.Visible = false;
-            Panel19.Visible = false;
-            Panel20.Visible = false;
-            Panel21.Visible = false;
-            Panel22.Visible = false;
-            Panel23.Visible = false;
-        }
-    }
     protected void cb_sem1_checkedchange(object sender, EventArgs e)
     {
         if (cb_sem1.Checked == true)
@@ -198,6 +169,7 @@ public partial class CO_StudentTutor : System.Web.UI.Page
                     cb_sec1.Checked = true;
                     txt_sec1.Text = lbl_sec1.Text + "(" + cbl_sec1.Items.Count + ")";
                 }
+                group_user = group_user.Remove(0, 1);
             }
         }
         catch (Exception ex)
@@ -257,11 +229,11 @@ public partial class CO_StudentTutor : System.Web.UI.Page
         staff_name = prefixText;
         if (staff_name==""|| staff_name==null)
         {
-            query = "select distinct StaffCode,(StaffCode + '-'+StaffName) as StaffName from Staff_Master sm where resign ='0' and settled ='0' and stftype not in ('NO STAFF') and streamno in ('" + group_semi + "') and secondlanguage in ('" + group_user + "') Order by (StaffCode + '-' +StaffName)";
+            query = "select distinct StaffCode,(StaffCode + '-'+StaffName) as StaffName from Staff_Master sm where resign ='0' and settled ='0' and stftype not in ('NO STAFF') and streamno in (" + group_semi + ") and secondlanguage in (" + group_user + ") Order by (StaffCode + '-' +StaffName)";
         }
         else
         {
-            query = "select distinct StaffCode,(StaffCode + '-'+StaffName) as StaffName from Staff_Master sm where resign ='0' and settled ='0' and stftype not in ('NO STAFF') and streamno in ('" + group_semi + "') and secondlanguage in ('" + group_user + "') and StaffName like @staffname + '%' or resign ='0' and settled ='0' and  stftype not in ('NO STAFF') and streamno in ('" + group_semi + "') and secondlanguage in ('" + group_user + "') and staffcode like '%' + @staffname Order by (StaffCode + '-' +StaffName)";
+            query = "select distinct StaffCode,(StaffCode + '-'+StaffName) as StaffName from Staff_Master sm where resign ='0' and settled ='0' and stftype not in ('NO STAFF') and streamno in (" + group_semi + ") and secondlanguage in (" + group_user + ") and StaffName like @staffname + '%' or resign ='0' and settled ='0' and  stftype not in ('NO STAFF') and streamno in (" + group_semi + ") and secondlanguage in (" + group_user + ") and staffcode like '%' + @staffname Order by (StaffCode + '-' +StaffName)";
         }
         
         System.Data.SqlClient.SqlDataAdapter adapter = new System.Data.SqlClient.SqlDataAdapter(query, con);
@@ -343,7 +315,7 @@ public partial class CO_StudentTutor : System.Web.UI.Page
                 else
                 {
                     lbl_error1.Visible = true;
-                    btnGo_Click(sender, e);
+                    btn_go_Click(sender, e);
                     lbl_error1.Text = "There is No Staff For This Staff Code";
                 }
             }
@@ -425,7 +397,7 @@ public partial class CO_StudentTutor : System.Web.UI.Page
     }
     public void imagebtnpopclose1_Click(object sender, ImageClickEventArgs e)
     {
-        popAddNew.Visible = false;
+        popAddStaff.Visible = false;
     }
     protected void btnnewstd_Click(object sender, EventArgs e)
     {
@@ -701,7 +673,6 @@ public partial class CO_StudentTutor : System.Web.UI.Page
                                         Fpspread2.Sheets[0].Rows[maxrow - 1].Font.Name = "Book Antiqua";
                                         Fpspread2.Sheets[0].Rows[maxrow - 1].Font.Size = FontUnit.Small;
                                         Fpspread2.Sheets[0].Rows[maxrow - 1].Font.Bold = false;
-                                        Fpspread2.Sheets[0].Rows.Count++;
                                         Fpspread2.SaveChanges();
                                     }
                                 }

@@ -189,7 +189,7 @@ public partial class CO_StudentTutor
         btn_exit.Click += btnexit_Click;
     }
 
-    private HtmlGenericControl BuildAddNewPopup()
+    protected HtmlGenericControl BuildAddNewPopup()
     {
         TRAllStudPop = new HtmlTableRow();
         TRAllStudPop.ID = "TRAllStudPop";
@@ -225,7 +225,7 @@ public partial class CO_StudentTutor
         return popAddNew;
     }
 
-    private ImageButton BuildCloseButton()
+    protected ImageButton BuildCloseButton()
     {
         ImageButton1 = new ImageButton();
         ImageButton1.ID = "ImageButton1";
@@ -237,7 +237,7 @@ public partial class CO_StudentTutor
         return ImageButton1;
     }
 
-    private Label BuildSelectedStaffLabel()
+    protected Label BuildSelectedStaffLabel()
     {
         lbl_selctstaffcode = new Label();
         lbl_selctstaffcode.ID = "lbl_selctstaffcode";
@@ -247,7 +247,7 @@ public partial class CO_StudentTutor
         return lbl_selctstaffcode;
     }
 
-    private void BuildCollegeAndDepartmentControls()
+    protected void BuildCollegeAndDepartmentControls()
     {
         lbl_collegename2 = new Label();
         lbl_collegename2.ID = "lbl_collegename2";

@@ -22,7 +22,7 @@ namespace ASP {
             @__parser.AddParsedSubObject(new System.Web.UI.LiteralControl("\r\n                                    "));
             // This cell holds the room selection update panel and nothing else apart from
             // whitespace.
-            System.Web.UI.UpdatePanel __ctrl2 = this.__BuildControlupp_roomname();
+            System.Web.UI.UpdatePanel __ctrl2 = this.BuildRoomPanel();
             @__ctrl.Controls.Add(__ctrl2);
             @__parser.AddParsedSubObject(new System.Web.UI.LiteralControl("\r\n                                "));
             return @__ctrl;
@@ -34,27 +34,27 @@ namespace ASP {
         [System.Diagnostics.DebuggerNonUserCodeAttribute()]
         private void __BuildControl__control2(System.Web.UI.HtmlControls.HtmlTableCellCollection @__ctrl) {
             System.Web.UI.HtmlControls.HtmlTableCell __ctrl3;
-            __ctrl3 = this.__BuildControl__control3();
+            __ctrl3 = this.BuildHostelLabelCell();
             // The order of these Add calls is the left-to-right column order. Moving one call
             // moves its cell.
             @__ctrl.Add(__ctrl3);
             System.Web.UI.HtmlControls.HtmlTableCell __ctrl4;
-            __ctrl4 = this.__BuildControl__control4();
+            __ctrl4 = this.BuildHostelCell();
             @__ctrl.Add(__ctrl4);
             System.Web.UI.HtmlControls.HtmlTableCell __ctrl7;
-            __ctrl7 = this.__BuildControl__control6();
+            __ctrl7 = this.BuildBuildingLabelCell();
             @__ctrl.Add(__ctrl7);
             System.Web.UI.HtmlControls.HtmlTableCell __ctrl8;
-            __ctrl8 = this.__BuildControl__control7();
+            __ctrl8 = this.BuildBuildingCell();
             @__ctrl.Add(__ctrl8);
             System.Web.UI.HtmlControls.HtmlTableCell __ctrl10;
-            __ctrl10 = this.__BuildControl__control9();
+            __ctrl10 = this.BuildFloorLabelCell();
             @__ctrl.Add(__ctrl10);
             System.Web.UI.HtmlControls.HtmlTableCell __ctrl11;
-            __ctrl11 = this.__BuildControl__control10();
+            __ctrl11 = this.BuildFloorCell();
             @__ctrl.Add(__ctrl11);
             System.Web.UI.HtmlControls.HtmlTableCell __ctrl12;
-            __ctrl12 = this.__BuildControl__control12();
+            __ctrl12 = this.BuildRoomLabelCell();
             @__ctrl.Add(__ctrl12);
             System.Web.UI.HtmlControls.HtmlTableCell __ctrl13;
             __ctrl13 = this.__BuildControl__control13();

@@ -1,0 +1,137 @@
+// Stand-in for the AjaxControlToolkit extenders the Student Tutor page uses (PopupControlExtender,
+// AutoCompleteExtender, FilteredTextBoxExtender, CollapsiblePanelExtender). Own code, written from
+// how the page calls them: the properties are kept, and only AutoCompleteExtender does work, by
+// calling the page's static suggestion method and rendering the answers as an HTML datalist.
+using System;
+using System.Reflection;
+using System.Web;
+using System.Web.UI;
+using System.Web.UI.WebControls;
+
+namespace AjaxControlToolkit
+{
+    public enum PopupControlPopupPosition { Center, Top, Left, Bottom, Right }
+
+    [Flags]
+    public enum FilterTypes
+    {
+        Custom = 1,
+        Numbers = 2,
+        UppercaseLetters = 4,
+        LowercaseLetters = 8
+    }
+
+    /// <summary>Common part of the extenders: the id of the control they extend.</summary>
+    public abstract class ExtenderControlBase : Control
+    {
+        public string TargetControlID { get; set; }
+    }
+
+    public class PopupControlExtender : ExtenderControlBase
+    {
+        public string PopupControlID { get; set; }
+        public PopupControlPopupPosition Position { get; set; }
+    }
+
+    public class FilteredTextBoxExtender : ExtenderControlBase
+    {
+        public FilterTypes FilterType { get; set; }
+        public string ValidChars { get; set; }
+    }
+
+    public class CollapsiblePanelExtender : ExtenderControlBase
+    {
+        public string CollapseControlID { get; set; }
+        public string ExpandControlID { get; set; }
+        public bool Collapsed { get; set; }
+        public string TextLabelID { get; set; }
+        public int CollapsedSize { get; set; }
+        public string ImageControlID { get; set; }
+        public string CollapsedImage { get; set; }
+        public string ExpandedImage { get; set; }
+    }
+
+    /// <summary>
+    /// Asks the page's public static ServiceMethod(string prefixText, int count) for suggestions
+    /// for the target box's current text, and renders them as a datalist the box points to.
+    /// </summary>
+    public class AutoCompleteExtender : ExtenderControlBase
+    {
+        private string[] suggestions; // null: nothing to render
+
+        public AutoCompleteExtender()
+        {
+            Enabled = true;
+        }
+
+        public string ServiceMethod { get; set; }
+        public string ServicePath { get; set; }
+        public int MinimumPrefixLength { get; set; }
+        public int CompletionInterval { get; set; }
+        public bool EnableCaching { get; set; }
+        public int CompletionSetCount { get; set; }
+        public string DelimiterCharacters { get; set; }
+        public string CompletionListCssClass { get; set; }
+        public string CompletionListItemCssClass { get; set; }
+        public string CompletionListHighlightedItemCssClass { get; set; }
+        public bool Enabled { get; set; }
+
+        private string ListId
+        {
+            get { return ClientID + "_list"; }
+        }
+
+        protected override void OnPreRender(EventArgs e)
+        {
+            base.OnPreRender(e);
+            suggestions = null;
+            Control container = NamingContainer ?? Page;
+            TextBox box = (container == null || string.IsNullOrEmpty(TargetControlID))
+                ? null : container.FindControl(TargetControlID) as TextBox;
+            if (box == null)
+                return;
+            if (!Enabled || !box.Visible || !Visible)
+            {
+                if (box.Attributes["list"] == ListId)
+                    box.Attributes.Remove("list");
+                return;
+            }
+            suggestions = CallServiceMethod(box.Text ?? "");
+            box.Attributes["list"] = ListId;
+        }
+
+        private string[] CallServiceMethod(string prefix)
+        {
+            if (Page == null || string.IsNullOrEmpty(ServiceMethod))
+                return new string[0];
+            for (Type t = Page.GetType(); t != null; t = t.BaseType)
+            {
+                MethodInfo m = t.GetMethod(ServiceMethod,
+                    BindingFlags.Public | BindingFlags.Static | BindingFlags.DeclaredOnly,
+                    null, new[] { typeof(string), typeof(int) }, null);
+                if (m == null || !typeof(string[]).IsAssignableFrom(m.ReturnType))
+                    continue;
+                try
+                {
+                    return (string[])m.Invoke(null, new object[] { prefix, CompletionSetCount }) ?? new string[0];
+                }
+                catch (Exception)
+                {
+                    // A failed call gives no suggestions, as it does in a browser.
+                    return new string[0];
+                }
+            }
+            return new string[0];
+        }
+
+        protected override void Render(HtmlTextWriter writer)
+        {
+            if (suggestions == null)
+                return;
+            writer.Write("<datalist id=\"" + HttpUtility.HtmlEncode(ListId) + "\">");
+            foreach (string s in suggestions)
+                writer.Write("<option value=\"" + HttpUtility.HtmlEncode(s ?? "") + "\"></option>");
+            writer.Write("</datalist>");
+        }
+    }
+}
