@@ -1,0 +1,50 @@
+using Xunit;
+
+namespace StudentTutor.Tests;
+
+[Collection("stack")]
+public class AddNewTests(Stack stack)
+{
+    [Fact]
+    public async Task GoAssignsEachSectionAndAnEditedRowSaves()
+    {
+        var page = await stack.Open();
+        page = await page.Click("btn_addnew");
+        Assert.True(page.Shows("popAddNew"));
+        Assert.Equal(new[] { "CSE" }, page.Options("ddl_dept"));
+        page = await page.Set("ddlyear", "2023").Click("btn_addstaffgo");
+        Assert.Equal(new[] { "A", "B" }, page.Grid("Fpspread2").Select(r => r[2]));
+        Assert.Equal(new[] { "A", "B" }, page.Grid("FpSpread3").Select(r => r[5]));
+        page = await page.Set("Fpspread2$r0c4", "2022").Click("btn_save");
+        Assert.Equal("Saved Successfully", page.Text("lbl_control1"));
+        page = await page.Click("btn_exit");
+        page = await page.Click("btn_go");
+        Assert.Contains(page.Grid("FpSpread1"), r => r[2] == "S1" && r[7] == "A" && r[8] == "2022");
+    }
+
+    [Fact]
+    public async Task StaffBoxSuggestsAndRejectsAnUnknownCode()
+    {
+        var page = await stack.Open();
+        page = await page.Click("btn_addnew");
+        page = await page.Set("txt_staffname1", "Kumaran").PostBack("");
+        Assert.Equal(new[] { "S2-Kumaran" }, page.Suggestions("txt_staffname1"));
+        page = await page.Set("txt_staffname1", "ZZ-Nobody").Click("btn_addstaffquestion");
+        Assert.Equal("There is No Staff For This Staff Code", page.Text("lbl_error1"));
+    }
+
+    [Fact]
+    public async Task SaveWithoutAnEditAsksForOne()
+    {
+        var page = await stack.Open();
+        page = await page.Click("btn_addnew");
+        page = await page.Set("ddlyear", "2023").Click("btn_addstaffgo");
+        page = await page.Click("btn_save");
+        Assert.True(page.Shows("imgdiv2"));
+        Assert.Equal("Please Add New Student Tutor Detail Before Save", page.Text("lblalerterr"));
+        page = await page.Click("btn_erroralert");
+        Assert.False(page.Shows("imgdiv2"));
+        page = await page.Click("btn_exit");
+        Assert.False(page.Shows("popAddNew"));
+    }
+}

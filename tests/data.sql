@@ -1,0 +1,24 @@
+-- Rows every test starts from: two colleges, two batches of one degree with two sections in college 13.
+INSERT INTO college VALUES (13, 'Main College');
+INSERT INTO college VALUES (14, 'Second College');
+INSERT INTO course VALUES (1, 'B.E');
+INSERT INTO department VALUES (1, 'CSE');
+INSERT INTO department VALUES (2, 'ECE');
+INSERT INTO degree VALUES (5, 13, 1, 1, 'CSE');
+INSERT INTO degree VALUES (6, 14, 1, 2, 'ECE');
+INSERT INTO ndegree VALUES (5, 1);
+INSERT INTO ndegree VALUES (6, 1);
+INSERT INTO registration VALUES ('R1', 'Arun', 2023, 5, 1, 'A', 1, '', 0, '', 0);
+INSERT INTO registration VALUES ('R2', 'Bala', 2023, 5, 1, 'B', 1, '', 0, '', 0);
+INSERT INTO registration VALUES ('R3', 'Anand', 2022, 5, 1, 'A', 1, '', 0, '', 0);
+INSERT INTO registration VALUES ('R4', 'Devi', 2024, 6, 1, 'A', 2, '', 0, '', 0);
+INSERT INTO Staff_Master VALUES ('S1', 'Kumar', 0, 0, 'Teaching', '1', 'A', 13, 1);
+INSERT INTO Staff_Master VALUES ('S2', 'Kumaran', 0, 0, 'Teaching', '1', 'B', 13, 1);
+INSERT INTO Staff_Master VALUES ('S3', 'Mani', 0, 0, 'Teaching', '2', 'C', 14, 2);
+INSERT INTO subject VALUES ('SUB1', 'Maths');
+INSERT INTO StudentTutorDetail VALUES ('S1', 'SUB1', 1, 1, 'A', 1, 2023, '1');
+INSERT INTO StudentTutorDetail VALUES ('S2', 'SUB1', 1, 1, 'B', 1, 2023, '1');
+INSERT INTO StudentTutorDetail VALUES ('S3', 'SUB1', 2, 1, 'A', 1, 2024, '2');
+INSERT INTO Hostel_Master VALUES ('North');
+INSERT INTO Hostel_Master VALUES ('South');
+INSERT INTO Hostel_Master VALUES ('East');
