@@ -17,6 +17,8 @@ public class AddNewTests(Stack stack)
         Assert.Equal(new[] { "A", "B" }, page.Grid("FpSpread3").Select(r => r[5]));
         page = await page.Set("Fpspread2$r0c4", "2022").Click("btn_save");
         Assert.Equal("Saved Successfully", page.Text("lbl_control1"));
+        page = await page.Click("btnalertclose");
+        Assert.False(page.Shows("alertpopwindow"));
         page = await page.Click("btn_exit");
         page = await page.Click("btn_go");
         Assert.Contains(page.Grid("FpSpread1"), r => r[2] == "S1" && r[7] == "A" && r[8] == "2022");
@@ -31,6 +33,21 @@ public class AddNewTests(Stack stack)
         Assert.Equal(new[] { "S2-Kumaran" }, page.Suggestions("txt_staffname1"));
         page = await page.Set("txt_staffname1", "ZZ-Nobody").Click("btn_addstaffquestion");
         Assert.Equal("There is No Staff For This Staff Code", page.Text("lbl_error1"));
+    }
+
+    [Fact]
+    public async Task PopupListsCountTheirTicksAndTheCloseImageCloses()
+    {
+        var page = await stack.Open();
+        page = await page.Click("btn_addnew");
+        Assert.Equal("Batch(3)", page.Value("txt_batch1"));
+        page = await page.TickItem("cbl_batch1", "2024", false).PostBack("cbl_batch1$0");
+        Assert.Equal("Batch(2)", page.Value("txt_batch1"));
+        Assert.False(page.Element("cb_batch1").ContainsKey("checked"));
+        page = await page.TickItem("cbl_hostelnameadd", "North").PostBack("cbl_hostelnameadd$1");
+        Assert.Equal("Hostel Name(1)", page.Value("txt_hostelnameadd"));
+        page = await page.ClickImage("imgbtn_popupclose");
+        Assert.False(page.Shows("popAddNew"));
     }
 
     [Fact]

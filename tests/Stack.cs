@@ -219,6 +219,8 @@ public sealed class Form
 
     public Task<Form> Click(string button) => Post(new() { [button] = Value(button) ?? "" });
 
+    public Task<Form> ClickImage(string button) => Post(new() { [button + ".x"] = "1", [button + ".y"] = "1" });
+
     /// <summary>Posts back for an AutoPostBack control or a postback link.</summary>
     public Task<Form> PostBack(string target, string argument = "") =>
         Post(new() { ["__EVENTTARGET"] = target, ["__EVENTARGUMENT"] = argument });

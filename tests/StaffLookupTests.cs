@@ -34,5 +34,8 @@ public class StaffLookupTests(Stack stack)
         Assert.Equal("No Staff Found", page.Text("lbl_error3"));
         page = await page.Click("btn_exit2");
         Assert.False(page.Shows("popAddStaff"));
+        page = await page.Click("btn_question");
+        page = await page.ClickImage("ImageButton1");
+        Assert.False(page.Shows("popAddStaff"));
     }
 }

@@ -39,9 +39,6 @@ namespace FarPoint.Web.Spread
     /// <summary>A cell of this type renders as a check box; its Value tells whether it is ticked.</summary>
     [Serializable] public class CheckBoxCellType : BaseCellType { }
 
-    /// <summary>Plain text cell, the same as a cell without a type.</summary>
-    [Serializable] public class TextCellType : BaseCellType { }
-
     [Serializable]
     internal class CellData
     {
