@@ -109,17 +109,39 @@ public partial class CO_StudentTutor : System.Web.UI.Page
     }
 
     /// <summary>
+    /// A query whose @college_code is the given college.
+    /// </summary>
+    private static SqlCommand CollegeQuery(string query, string college)
+    {
+        SqlCommand cmd = new SqlCommand(query);
+        cmd.Parameters.AddWithValue("@college_code", college);
+        return cmd;
+    }
+
+    /// <summary>
+    /// The courses that the college's degrees belong to.
+    /// </summary>
+    private static SqlCommand CollegeCourses(string college)
+    {
+        return CollegeQuery("select distinct c.Course_Id, c.Course_Name from course c, degree d where c.Course_Id = d.course_id and d.college_code = @college_code order by c.Course_Id", college);
+    }
+
+    private static void Bind(ListControl list, object source, string textField, string valueField)
+    {
+        list.DataSource = source;
+        list.DataTextField = textField;
+        list.DataValueField = valueField;
+        list.DataBind();
+    }
+
+    /// <summary>
     /// Fills a multi-select from the query, every item ticked and counted in the caption, as
     /// loadsem does for the add popup's semesters.
     /// </summary>
     private void FillTicked(CheckBoxList list, CheckBox selectAll, TextBox box, string caption, SqlCommand cmd, string textField, string valueField)
     {
         list.Items.Clear();
-        DataTable dt = Query(cmd);
-        list.DataSource = dt;
-        list.DataTextField = textField;
-        list.DataValueField = valueField;
-        list.DataBind();
+        Bind(list, Query(cmd), textField, valueField);
         foreach (ListItem item in list.Items)
             item.Selected = true;
         selectAll.Checked = list.Items.Count > 0;
@@ -133,10 +155,7 @@ public partial class CO_StudentTutor : System.Web.UI.Page
     {
         list.Items.Clear();
         DataTable dt = Query(new SqlCommand(query));
-        list.DataSource = dt;
-        list.DataTextField = dt.Columns[0].ColumnName;
-        list.DataValueField = dt.Columns[0].ColumnName;
-        list.DataBind();
+        Bind(list, dt, dt.Columns[0].ColumnName, dt.Columns[0].ColumnName);
         selectAll.Checked = false;
         box.Text = "--Select--";
     }
@@ -165,12 +184,7 @@ public partial class CO_StudentTutor : System.Web.UI.Page
     {
         DataTable dt = Query(new SqlCommand("select college_code, collname from college order by college_code"));
         foreach (DropDownList ddl in new DropDownList[] { ddl_collegename, ddl_col, ddl_collegename2 })
-        {
-            ddl.DataSource = dt;
-            ddl.DataTextField = "collname";
-            ddl.DataValueField = "college_code";
-            ddl.DataBind();
-        }
+            Bind(ddl, dt, "collname", "college_code");
         loadbatch();
         loaddegree();
         loadcourse();
@@ -178,16 +192,13 @@ public partial class CO_StudentTutor : System.Web.UI.Page
 
     public void loadbatch()
     {
-        SqlCommand cmd = new SqlCommand("select distinct r.batch_year from registration r, degree d where r.degree_code = d.degree_code and d.college_code = @college_code order by r.batch_year desc");
-        cmd.Parameters.AddWithValue("@college_code", ddl_collegename.SelectedValue);
+        SqlCommand cmd = CollegeQuery("select distinct r.batch_year from registration r, degree d where r.degree_code = d.degree_code and d.college_code = @college_code order by r.batch_year desc", ddl_collegename.SelectedValue);
         FillTicked(cbl_batch, cb_batch, txt_batch, lbl_batch.Text, cmd, "batch_year", "batch_year");
     }
 
     public void loaddegree()
     {
-        SqlCommand cmd = new SqlCommand("select distinct c.Course_Id, c.Course_Name from course c, degree d where c.Course_Id = d.course_id and d.college_code = @college_code order by c.Course_Id");
-        cmd.Parameters.AddWithValue("@college_code", ddl_collegename.SelectedValue);
-        FillTicked(cbl_degree, cb_degree, txt_degree, lbl_degree.Text, cmd, "Course_Name", "Course_Id");
+        FillTicked(cbl_degree, cb_degree, txt_degree, lbl_degree.Text, CollegeCourses(ddl_collegename.SelectedValue), "Course_Name", "Course_Id");
         loadbranch();
     }
 
@@ -229,12 +240,7 @@ public partial class CO_StudentTutor : System.Web.UI.Page
 
     public void loadcourse()
     {
-        SqlCommand cmd = new SqlCommand("select distinct c.Course_Id, c.Course_Name from course c, degree d where c.Course_Id = d.course_id and d.college_code = @college_code order by c.Course_Id");
-        cmd.Parameters.AddWithValue("@college_code", ddl_col.SelectedValue);
-        cbl_course.DataSource = Query(cmd);
-        cbl_course.DataTextField = "Course_Name";
-        cbl_course.DataValueField = "Course_Id";
-        cbl_course.DataBind();
+        Bind(cbl_course, Query(CollegeCourses(ddl_col.SelectedValue)), "Course_Name", "Course_Id");
         foreach (ListItem item in cbl_course.Items)
             item.Selected = true;
     }
@@ -668,12 +674,8 @@ public partial class CO_StudentTutor : System.Web.UI.Page
         lbl_search3.Visible = false;
         lbl_error3.Visible = false;
         Fpstaff.Visible = false;
-        SqlCommand cmd = new SqlCommand("select distinct dt.dept_code, dt.dept_name from department dt, degree d where d.dept_code = dt.dept_code and d.college_code = @college_code order by dt.dept_name");
-        cmd.Parameters.AddWithValue("@college_code", ddl_collegename2.SelectedValue);
-        ddl_deptname2.DataSource = Query(cmd);
-        ddl_deptname2.DataTextField = "dept_name";
-        ddl_deptname2.DataValueField = "dept_code";
-        ddl_deptname2.DataBind();
+        SqlCommand cmd = CollegeQuery("select distinct dt.dept_code, dt.dept_name from department dt, degree d where d.dept_code = dt.dept_code and d.college_code = @college_code order by dt.dept_name", ddl_collegename2.SelectedValue);
+        Bind(ddl_deptname2, Query(cmd), "dept_name", "dept_code");
     }
 
     protected void ddl_deptname2_SelectedIndexChanged(object sender, EventArgs e)
@@ -758,26 +760,13 @@ public partial class CO_StudentTutor : System.Web.UI.Page
         loaddeptall();
         SqlCommand cmd = new SqlCommand("select distinct batch_year from registration order by batch_year desc");
         FillTicked(cbl_batch1, cb_batch1, txt_batch1, lbl_batch1.Text, cmd, "batch_year", "batch_year");
-        ddlyear.DataSource = cbl_batch1.DataSource;
-        ddlyear.DataTextField = "batch_year";
-        ddlyear.DataValueField = "batch_year";
-        ddlyear.DataBind();
-        cmd = new SqlCommand("select distinct c.Course_Id, c.Course_Name from course c, degree d where c.Course_Id = d.course_id and d.college_code = @college_code order by c.Course_Id");
-        cmd.Parameters.AddWithValue("@college_code", ddl_col.SelectedValue);
-        FillTicked(cbl_degree1, cb_degree1, txt_degree1, Label2.Text, cmd, "Course_Name", "Course_Id");
-        cmd = new SqlCommand("select d.degree_code, dt.dept_name from degree d, department dt where d.dept_code = dt.dept_code and d.college_code = @college_code order by d.degree_code");
-        cmd.Parameters.AddWithValue("@college_code", ddl_col.SelectedValue);
+        Bind(ddlyear, cbl_batch1.DataSource, "batch_year", "batch_year");
+        FillTicked(cbl_degree1, cb_degree1, txt_degree1, Label2.Text, CollegeCourses(ddl_col.SelectedValue), "Course_Name", "Course_Id");
+        cmd = CollegeQuery("select d.degree_code, dt.dept_name from degree d, department dt where d.dept_code = dt.dept_code and d.college_code = @college_code order by d.degree_code", ddl_col.SelectedValue);
         FillTicked(cbl_branch1, cb_branch1, txt_branch1, Label3.Text, cmd, "dept_name", "degree_code");
-        ddl_sub.DataSource = Query(new SqlCommand("select subject_code, subject_name from subject order by subject_name"));
-        ddl_sub.DataTextField = "subject_name";
-        ddl_sub.DataValueField = "subject_code";
-        ddl_sub.DataBind();
-        cmd = new SqlCommand("select StaffCode, StaffName from Staff_Master where resign = '0' and settled = '0' and college_code = @college_code order by StaffName");
-        cmd.Parameters.AddWithValue("@college_code", ddl_col.SelectedValue);
-        ddl_staff.DataSource = Query(cmd);
-        ddl_staff.DataTextField = "StaffName";
-        ddl_staff.DataValueField = "StaffCode";
-        ddl_staff.DataBind();
+        Bind(ddl_sub, Query(new SqlCommand("select subject_code, subject_name from subject order by subject_name")), "subject_name", "subject_code");
+        cmd = CollegeQuery("select StaffCode, StaffName from Staff_Master where resign = '0' and settled = '0' and college_code = @college_code order by StaffName", ddl_col.SelectedValue);
+        Bind(ddl_staff, Query(cmd), "StaffName", "StaffCode");
         loadhostel(cbl_hostelnameadd, cb_hostelnameadd, txt_hostelnameadd, cbl_building1, cb_building1, txtbuildingpop1, cbl_floorname1, cb_floorname1, txt_floorname1, cbl_roomname1, cb_roomname1, txt_roomname1);
         btnnewstd_Click(sender, e);
         btn_addstaffgo.Enabled = true;
