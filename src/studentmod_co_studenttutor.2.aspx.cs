@@ -683,7 +683,7 @@ public partial class CO_StudentTutor : System.Web.UI.Page
 
 
                             }
-                            else
+                            else if (maxrow == 0)
                             {
                                 div_popopenstudtable.Visible = true;
                                 Fpspread2.Visible = false;

@@ -25,6 +25,19 @@ public class AddNewTests(Stack stack)
     }
 
     [Fact]
+    public async Task GoKeepsTheListedRowsAndFindsNoneOnlyWhenNoSectionHasStudents()
+    {
+        var page = await stack.Open();
+        page = await page.Click("btn_addnew");
+        page = await page.Set("ddlyear", "2022").Click("btn_addstaffgo");
+        Assert.Equal(new[] { "A" }, page.Grid("Fpspread2").Select(r => r[2]));
+        Assert.False(page.Shows("imgdiv2"));
+        page = await page.Set("ddlyear", "2024").Click("btn_addstaffgo");
+        Assert.False(page.Shows("Fpspread2"));
+        Assert.Equal("No Record Found", page.Text("lblalerterr"));
+    }
+
+    [Fact]
     public async Task StaffBoxSuggestsAndRejectsAnUnknownCode()
     {
         var page = await stack.Open();
