@@ -35,7 +35,6 @@ public partial class CO_StudentTutor : System.Web.UI.Page
             Panel5.Visible = false;
             Panel6.Visible = false;
             Panel10.Visible = false;
-            Panel11.Visible = false;
             Panel12.Visible = false;
             Panel13.Visible = false;
             Panel14.Visible = false;

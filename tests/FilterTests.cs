@@ -42,6 +42,17 @@ public class FilterTests(Stack stack)
     }
 
     [Fact]
+    public async Task SemesterListShowsTickedAndNarrowsTheSections()
+    {
+        var page = await stack.Open("INSERT INTO ndegree VALUES (5, 2);\nINSERT INTO registration VALUES ('R5', 'Esha', 2023, 5, 2, 'C', 1, '', 0, '', 0);");
+        Assert.Equal(new[] { ("1", true), ("2", true) }, page.Items("cbl_sem"));
+        Assert.Equal(new[] { "A", "B", "C" }, page.Items("cbl_sec").Select(i => i.Text));
+        page = await page.TickItem("cbl_sem", "1", false).PostBack("cbl_sem$0");
+        Assert.Equal("Semester(1)", page.Value("txt_sem"));
+        Assert.Equal(new[] { ("C", true) }, page.Items("cbl_sec"));
+    }
+
+    [Fact]
     public async Task ClearingTheDegreesEmptiesTheListsBelow()
     {
         var page = await stack.Open();

@@ -1,7 +1,8 @@
 // Stand-in for the AjaxControlToolkit extenders the Student Tutor page uses (PopupControlExtender,
 // AutoCompleteExtender, FilteredTextBoxExtender, CollapsiblePanelExtender). Own code, written from
-// how the page calls them: the properties are kept, and only AutoCompleteExtender does work, by
-// calling the page's static suggestion method and rendering the answers as an HTML datalist.
+// how the page calls them: the properties are kept. AutoCompleteExtender calls the page's static
+// suggestion method and renders the answers as an HTML datalist; PopupControlExtender renders the
+// few lines of script that open its popup from its target box.
 using System;
 using System.Reflection;
 using System.Web;
@@ -27,10 +28,60 @@ namespace AjaxControlToolkit
         public string TargetControlID { get; set; }
     }
 
+    /// <summary>
+    /// Renders its popup hidden; a click on the target box shows it at the box as Position says,
+    /// and a click outside both hides it. The open popup is kept in the tab's session
+    /// storage, so a tick inside it that posts back finds it open again.
+    /// </summary>
     public class PopupControlExtender : ExtenderControlBase
     {
+        private const string Script = @"window.popupControl = window.popupControl || function (t, p, at) {
+    var s = window.sessionStorage, byId = function (id) { return document.getElementById(id); };
+    function show(open) {
+        var x = byId(p), y = byId(t);
+        if (!x) return;
+        x.style.display = open && y ? '' : 'none';
+        if (open && y) {
+            x.style.position = 'absolute';
+            x.style.left = x.style.top = '0px';
+            var q = x.getBoundingClientRect(), xy = at(y.getBoundingClientRect(), q.width, q.height);
+            x.style.left = (xy[0] - q.left) + 'px';
+            x.style.top = (xy[1] - q.top) + 'px';
+            s.setItem('popup', p);
+        } else if (s.getItem('popup') == p) s.removeItem('popup');
+    }
+    if (s.getItem('popup') == p) show(true);
+    if (window['popup_' + p]) return;
+    window['popup_' + p] = true;
+    document.addEventListener('click', function (e) {
+        var x = byId(p), y = byId(t);
+        if (y && y.contains(e.target)) show(true);
+        else if (x && !x.contains(e.target)) show(false);
+    });
+};";
+
+        // Where the popup's top left corner goes, from the target's box r and the popup's size w, h.
+        private static readonly string[] Places = {
+            "[r.left + (r.width - w) / 2, r.top + (r.height - h) / 2]", "[r.left, r.top - h]",
+            "[r.left - w, r.top]", "[r.left, r.bottom]", "[r.right, r.top]" };
+
         public string PopupControlID { get; set; }
         public PopupControlPopupPosition Position { get; set; }
+
+        protected override void OnPreRender(EventArgs e)
+        {
+            base.OnPreRender(e);
+            Control container = NamingContainer ?? Page;
+            Control target = container.FindControl(TargetControlID);
+            WebControl popup = container.FindControl(PopupControlID) as WebControl;
+            if (!Visible || popup == null || !popup.Visible)
+                return;
+            popup.Style["display"] = "none";
+            ScriptManager.RegisterStartupScript(this, typeof(PopupControlExtender), "popupControl", Script, true);
+            ScriptManager.RegisterStartupScript(this, typeof(PopupControlExtender), ClientID, "popupControl('"
+                + (target == null ? "" : target.ClientID) + "', '" + popup.ClientID
+                + "', function (r, w, h) { return " + Places[(int)Position] + "; });", true);
+        }
     }
 
     public class FilteredTextBoxExtender : ExtenderControlBase
