@@ -26,6 +26,13 @@ namespace AjaxControlToolkit
     public abstract class ExtenderControlBase : Control
     {
         public string TargetControlID { get; set; }
+
+        /// <summary>The control with this id in the extender's naming container, or null.</summary>
+        protected Control FindInContainer(string id)
+        {
+            Control container = NamingContainer ?? Page;
+            return container == null || string.IsNullOrEmpty(id) ? null : container.FindControl(id);
+        }
     }
 
     /// <summary>
@@ -71,9 +78,8 @@ namespace AjaxControlToolkit
         protected override void OnPreRender(EventArgs e)
         {
             base.OnPreRender(e);
-            Control container = NamingContainer ?? Page;
-            Control target = container.FindControl(TargetControlID);
-            WebControl popup = container.FindControl(PopupControlID) as WebControl;
+            Control target = FindInContainer(TargetControlID);
+            WebControl popup = FindInContainer(PopupControlID) as WebControl;
             if (!Visible || popup == null || !popup.Visible)
                 return;
             popup.Style["display"] = "none";
@@ -136,9 +142,7 @@ namespace AjaxControlToolkit
         {
             base.OnPreRender(e);
             suggestions = null;
-            Control container = NamingContainer ?? Page;
-            TextBox box = (container == null || string.IsNullOrEmpty(TargetControlID))
-                ? null : container.FindControl(TargetControlID) as TextBox;
+            TextBox box = FindInContainer(TargetControlID) as TextBox;
             if (box == null)
                 return;
             if (!Enabled || !box.Visible || !Visible)
