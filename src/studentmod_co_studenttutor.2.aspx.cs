@@ -49,13 +49,17 @@ using System.Data.SqlClient;
 
 public partial class CO_StudentTutor : System.Web.UI.Page
 {
-    static bool check = false;
+    // The user's own values, kept in the session: a static field is shared by every user of the page.
+    static T Kept<T>(string name, T empty) { return HttpContext.Current.Session[name] is T ? (T)HttpContext.Current.Session[name] : empty; }
+    static void Keep(string name, object value) { HttpContext.Current.Session[name] = value; }
 
-    static string group_user = string.Empty;
-    static string group_semi = string.Empty;
+    static bool check { get { return Kept("check", false); } set { Keep("check", value); } }
+
+    static string group_user { get { return Kept("group_user", string.Empty); } set { Keep("group_user", value); } }
+    static string group_semi { get { return Kept("group_semi", string.Empty); } set { Keep("group_semi", value); } }
     static int countcb = 0;
 
-    static int staffadd = 0;
+    static int staffadd { get { return Kept("staffadd", 0); } set { Keep("staffadd", value); } }
 
     static string staffcode = "";
     SqlCommand cmd;
@@ -145,8 +149,10 @@ public partial class CO_StudentTutor : System.Web.UI.Page
         {
             cbl_sec1.Items.Clear();
             group_user = string.Empty;
-            string strquery = "select distinct sections from registration where CC = 0 and Exam_Flag <> 'debar' and DelFlag = 0 and batch_year = '2023' and degree_code = '5' and Current_Semester = (select distinct ndurations from ndegree where degree_code = (select distinct degree_code from degree where college_code = 13 and course_id = 1))   and Current_Semester in (@current_semester) order by sections";
+            string strquery = "select distinct sections from registration where CC = 0 and Exam_Flag <> 'debar' and DelFlag = 0 and degree_code in (select degree_code from degree where college_code in (@college_code) and course_id in (@course_id)) and Current_Semester in (select distinct ndurations from ndegree where degree_code in (select distinct degree_code from degree where college_code in (@college_code) and course_id in (@course_id)))   and Current_Semester in (@current_semester) order by sections";
             SqlCommand cmd = new SqlCommand(strquery, con_col);
+            cmd.Parameters.AddWithValue("@college_code", ddl_col.SelectedValue.ToString());
+            cmd.Parameters.AddWithValue("@course_id", cbl_course.SelectedValue.ToString());
             cmd.Parameters.AddWithValue("@current_semester", cbl_sem1.SelectedValue.ToString());
             SqlDataAdapter sdar = new SqlDataAdapter(cmd);
             DataTable dt = new DataTable();
@@ -219,7 +225,7 @@ public partial class CO_StudentTutor : System.Web.UI.Page
     }
 
     [System.Web.Script.Services.ScriptMethod()]
-    [System.Web.Services.WebMethod]
+    [System.Web.Services.WebMethod(EnableSession = true)]
     public static string[] GetStaffNameadd(string prefixText, int count)
     {
         check = true;
@@ -267,6 +273,7 @@ public partial class CO_StudentTutor : System.Web.UI.Page
                 staffAdapter.Fill(ds);
                 if (ds.Tables.Count > 0 && ds.Tables[0].Rows.Count > 0)
                 {
+                    ddl_staff.SelectedValue = staffcodesave;
                     if (staffadd == 0)
                     {
                         string QuerySava = "";
@@ -283,9 +290,10 @@ public partial class CO_StudentTutor : System.Web.UI.Page
                                     for ( int j = 0;j< cbl_sec1.Items.Count;j++)
                                     {
                                         string section = cbl_sec1.Items[j].Text.ToString();
-                                        query = "select distinct stream,secondlanguage from registration where stream in (@stream)  and sections in (@section) and batch_year = @batch_year and CC = 0 and Exam_Flag <> 'debar' ";
+                                        query = "select distinct stream,secondlanguage from registration where stream in (@stream)  and sections in (@section) and Current_Semester in (@current_semester) and batch_year = @batch_year and CC = 0 and Exam_Flag <> 'debar' ";
                                         SqlDataAdapter sqda = new SqlDataAdapter(query, con);
                                         sqda.SelectCommand.Parameters.AddWithValue("@stream", deptno);
+                                        sqda.SelectCommand.Parameters.AddWithValue("@current_semester", semval);
                                         sqda.SelectCommand.Parameters.AddWithValue("@section", section);
                                         sqda.SelectCommand.Parameters.AddWithValue("@batch_year", ddlyear.SelectedItem.Value);
                                         DataSet ds1 = new DataSet();
@@ -322,7 +330,9 @@ public partial class CO_StudentTutor : System.Web.UI.Page
         }
         catch
         {
-
+            imgdiv2.Visible = true;
+            lblalerterr.Visible = true;
+            lblalerterr.Text = "Not Saved";
         }
     }
     public void btn_save_Click(object sender, EventArgs e)
@@ -351,9 +361,10 @@ public partial class CO_StudentTutor : System.Web.UI.Page
                     semno = EscapeSqlText(Fpspread2.Sheets[0].Cells[verg, 2].Tag.ToString());
                     secti = EscapeSqlText(Fpspread2.Sheets[0].Cells[verg, 3].Tag.ToString());
                     deptcode = EscapeSqlText(ddl_dept.SelectedItem.Value);
+                    deptno = deptcode;
                     if (secti == " ")
                     {
-                        QuerySava = "if exists( select * from StudentTutorDetail where SubjectStaffCode='" + staffcode + "' and SubjectMemCode='" + subcode + "' and section is null and StreamNo='" + deptcode + "') update StudentTutorDetail set semNo='" + semno + "', assignFlag=1, batch_year='" + strbatcyear + "' where SubjectStaffCode='" + staffcode + "' and SubjectMemCode='" + subcode + "' and section is null and StreamNo='" + deptcode + "' else insert into StudentTutorDetail(SubjectStaffCode,SubjectMemCode,StreamNo,semNo,section,assignFlag,batch_year,deptno) values('" + staffcode + "','" + subcode + "','" + deptcode + "','" + semno + "','" + secti + "',1,'" + strbatcyear + "','" + deptno + "')";
+                        QuerySava = "if exists( select * from StudentTutorDetail where SubjectStaffCode='" + staffcode + "' and SubjectMemCode='" + subcode + "' and section='" + secti + "' and StreamNo='" + deptcode + "') update StudentTutorDetail set semNo='" + semno + "', assignFlag=1, batch_year='" + strbatcyear + "' where SubjectStaffCode='" + staffcode + "' and SubjectMemCode='" + subcode + "' and section='" + secti + "' and StreamNo='" + deptcode + "' else insert into StudentTutorDetail(SubjectStaffCode,SubjectMemCode,StreamNo,semNo,section,assignFlag,batch_year,deptno) values('" + staffcode + "','" + subcode + "','" + deptcode + "','" + semno + "','" + secti + "',1,'" + strbatcyear + "','" + deptno + "')";
                     }
                     else
                     {
@@ -448,7 +459,7 @@ public partial class CO_StudentTutor : System.Web.UI.Page
         Fpspread2.Sheets[0].RowHeader.Visible = false;
         Fpspread2.Sheets[0].ColumnHeader.Visible = true;
         Fpspread2.Sheets[0].DefaultStyle.Font.Bold = true;
-        Fpspread2.Sheets[0].Columns.Count = 7;
+        Fpspread2.Sheets[0].Columns.Count = 9;
         Fpspread2.Sheets[0].Columns[0].Width = 127;
         Fpspread2.Sheets[0].Columns[1].Width = 148;
         Fpspread2.Sheets[0].Columns[2].Width = 130;
@@ -501,6 +512,8 @@ public partial class CO_StudentTutor : System.Web.UI.Page
         Fpspread2.Sheets[0].ColumnHeader.Cells[0, 6].Text = "New Question";
         Fpspread2.Columns[1].Visible = false;
         Fpspread2.Columns[5].Visible = false;
+        Fpspread2.Columns[7].Visible = false;
+        Fpspread2.Columns[8].Visible = false;
         Fpspread2.SaveChanges();
     }
     public void fpspread3(int k)

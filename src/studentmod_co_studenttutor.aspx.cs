@@ -65,7 +65,10 @@ public partial class CO_StudentTutor : System.Web.UI.Page
     DataAccess d2 = new DataAccess();
     System.Data.DataSet ds = new System.Data.DataSet();
     int maxrow = 0;
-    static List<string> studbatch = new List<string>(), studdegree = new List<string>(), studsem = new List<string>(), studsec = new List<string>();
+    static List<string> studbatch { get { return Kept("studbatch", new List<string>()); } set { Keep("studbatch", value); } }
+    static List<string> studdegree { get { return Kept("studdegree", new List<string>()); } set { Keep("studdegree", value); } }
+    static List<string> studsem { get { return Kept("studsem", new List<string>()); } set { Keep("studsem", value); } }
+    static List<string> studsec { get { return Kept("studsec", new List<string>()); } set { Keep("studsec", value); } }
     static readonly string[] gridcolumns = { "Staff Code", "Staff Name", "Subject", "Department", "Semester", "Section", "Batch Year" };
     #endregion
 
@@ -228,7 +231,7 @@ public partial class CO_StudentTutor : System.Web.UI.Page
     }
 
     /// <summary>
-    /// Keeps the chosen filters where the static Getstud_Name can read them.
+    /// Keeps the chosen filters in the user's session, where the static Getstud_Name can read them.
     /// </summary>
     private void studentfilter()
     {
@@ -388,7 +391,7 @@ public partial class CO_StudentTutor : System.Web.UI.Page
     }
 
     [System.Web.Script.Services.ScriptMethod()]
-    [WebMethod]
+    [WebMethod(EnableSession = true)]
     public static string[] Getstud_Name(string prefixText, int count)
     {
         SqlCommand cmd = new SqlCommand();

@@ -46,6 +46,28 @@ public class AddNewTests(Stack stack)
         Assert.Equal(new[] { "S2-Kumaran" }, page.Suggestions("txt_staffname1"));
         page = await page.Set("txt_staffname1", "ZZ-Nobody").Click("btn_addstaffquestion");
         Assert.Equal("There is No Staff For This Staff Code", page.Text("lbl_error1"));
+        page = await stack.Open("DELETE FROM subject;");
+        page = await page.Click("btn_addnew");
+        page = await page.Set("ddlyear", "2023").Set("txt_staffname1", "S1-Kumar").Click("btn_addstaffquestion");
+        Assert.Equal("Not Saved", page.Text("lblalerterr"));
+    }
+
+    [Fact]
+    public async Task QuestionAssignsTheTypedStaffToTheSemestersThatHaveStudents()
+    {
+        var page = await stack.Open("INSERT INTO ndegree VALUES (5, 2);");
+        page = await page.Click("btn_addnew");
+        page = await page.Set("ddlyear", "2023").Set("txt_staffname1", "S2-Kumaran").Click("btn_addstaffquestion");
+        Assert.Equal(new[] { ("Kumaran", "1", "A"), ("Kumaran", "1", "B") }, page.Grid("FpSpread3").Select(r => (r[3], r[4], r[5])));
+    }
+
+    [Fact]
+    public async Task SectionsComeFromEveryBatchOfTheCollegesCourse()
+    {
+        var page = await stack.Open("INSERT INTO registration VALUES ('R5', 'Ezhil', 2022, 5, 1, 'C', 1, '', 0, '', 0);");
+        page = await page.Click("btn_addnew");
+        page = await page.Set("ddlyear", "2022").Click("btn_addstaffgo");
+        Assert.Equal(new[] { "A", "C" }, page.Grid("Fpspread2").Select(r => r[2]));
     }
 
     [Fact]

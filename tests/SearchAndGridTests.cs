@@ -26,6 +26,9 @@ public class SearchAndGridTests(Stack stack)
         Assert.Equal(new[] { "R3-Anand", "R1-Arun" }.Order(), page.Suggestions("txt_studname").Order());
         page = await page.TickItem("cbl_batch", "2022", false).PostBack("cbl_batch$1");
         Assert.Equal(new[] { "R1-Arun" }, page.Suggestions("txt_studname"));
+        await stack.Open(); // another user's filters leave this user's alone
+        page = await page.PostBack("");
+        Assert.Equal(new[] { "R1-Arun" }, page.Suggestions("txt_studname"));
     }
 
     [Fact]

@@ -6,7 +6,7 @@ namespace ASP {
     /// <summary>
     ///studentmod_co_studenttutor_aspx 的类文件。
     ///</summary>
-    public partial class studentmod_co_studenttutor_aspx : global::CO_StudentTutor, System.Web.IHttpHandler {
+    public partial class studentmod_co_studenttutor_aspx : global::CO_StudentTutor, System.Web.IHttpHandler, System.Web.SessionState.IRequiresSessionState {
         
         private static bool @__initialized;
         
