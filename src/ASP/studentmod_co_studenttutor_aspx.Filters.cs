@@ -4,12 +4,12 @@ namespace ASP {
     
     
     /// <summary>
-    ///studentmod_co_studenttutor_aspx 的类文件。
+    ///The studentmod_co_studenttutor_aspx class.
     ///</summary>
     public partial class studentmod_co_studenttutor_aspx : global::CO_StudentTutor, System.Web.IHttpHandler {
         
         /// <summary>
-        ///Build构建系统中的 __control13 控件。
+        ///Builds the __control13 control.
         ///</summary>
         [System.Diagnostics.DebuggerNonUserCodeAttribute()]
         private System.Web.UI.HtmlControls.HtmlTableCell __BuildControl__control13() {
@@ -29,7 +29,7 @@ namespace ASP {
         }
         
         /// <summary>
-        ///Build构建系统中的 __control2 控件。
+        ///Builds the __control2 control.
         ///</summary>
         [System.Diagnostics.DebuggerNonUserCodeAttribute()]
         private void __BuildControl__control2(System.Web.UI.HtmlControls.HtmlTableCellCollection @__ctrl) {
@@ -63,7 +63,7 @@ namespace ASP {
         }
         
         /// <summary>
-        ///Build构建系统中的 TRhostler 控件。
+        ///Builds the TRhostler control.
         ///</summary>
         [System.Diagnostics.DebuggerNonUserCodeAttribute()]
         private System.Web.UI.HtmlControls.HtmlTableRow __BuildControlTRhostler() {
@@ -80,7 +80,7 @@ namespace ASP {
         }
         
         /// <summary>
-        ///Build构建系统中的 lblclg 控件。
+        ///Builds the lblclg control.
         ///</summary>
         [System.Diagnostics.DebuggerNonUserCodeAttribute()]
         private System.Web.UI.WebControls.Label __BuildControllblclg() {
@@ -96,7 +96,7 @@ namespace ASP {
         }
         
         /// <summary>
-        ///Build构建系统中的 __control16 控件。
+        ///Builds the __control16 control.
         ///</summary>
         [System.Diagnostics.DebuggerNonUserCodeAttribute()]
         private System.Web.UI.HtmlControls.HtmlTableCell __BuildControl__control16() {
@@ -111,7 +111,7 @@ namespace ASP {
         }
         
         /// <summary>
-        ///Build构建系统中的 ddl_collegename 控件。
+        ///Builds the ddl_collegename control.
         ///</summary>
         [System.Diagnostics.DebuggerNonUserCodeAttribute()]
         private System.Web.UI.WebControls.DropDownList __BuildControlddl_collegename() {
@@ -135,7 +135,7 @@ namespace ASP {
         }
         
         /// <summary>
-        ///Build构建系统中的 __control17 控件。
+        ///Builds the __control17 control.
         ///</summary>
         [System.Diagnostics.DebuggerNonUserCodeAttribute()]
         private System.Web.UI.HtmlControls.HtmlTableCell __BuildControl__control17() {
@@ -150,7 +150,7 @@ namespace ASP {
         }
         
         /// <summary>
-        ///Build构建系统中的 lbl_batch 控件。
+        ///Builds the lbl_batch control.
         ///</summary>
         [System.Diagnostics.DebuggerNonUserCodeAttribute()]
         private System.Web.UI.WebControls.Label __BuildControllbl_batch() {
@@ -167,7 +167,7 @@ namespace ASP {
         }
         
         /// <summary>
-        ///Build构建系统中的 __control18 控件。
+        ///Builds the __control18 control.
         ///</summary>
         [System.Diagnostics.DebuggerNonUserCodeAttribute()]
         private System.Web.UI.HtmlControls.HtmlTableCell __BuildControl__control18() {
@@ -182,7 +182,7 @@ namespace ASP {
         }
         
         /// <summary>
-        ///Build构建系统中的 txt_batch 控件。
+        ///Builds the txt_batch control.
         ///</summary>
         [System.Diagnostics.DebuggerNonUserCodeAttribute()]
         private System.Web.UI.WebControls.TextBox __BuildControltxt_batch() {
@@ -210,7 +210,7 @@ namespace ASP {
         }
         
         /// <summary>
-        ///Build构建系统中的 cb_batch 控件。
+        ///Builds the cb_batch control.
         ///</summary>
         [System.Diagnostics.DebuggerNonUserCodeAttribute()]
         private System.Web.UI.WebControls.CheckBox __BuildControlcb_batch() {
@@ -229,7 +229,7 @@ namespace ASP {
         }
         
         /// <summary>
-        ///Build构建系统中的 cbl_batch 控件。
+        ///Builds the cbl_batch control.
         ///</summary>
         [System.Diagnostics.DebuggerNonUserCodeAttribute()]
         private System.Web.UI.WebControls.CheckBoxList __BuildControlcbl_batch() {
@@ -247,7 +247,7 @@ namespace ASP {
         }
         
         /// <summary>
-        ///Build构建系统中的 Panel2 控件。
+        ///Builds the Panel2 control.
         ///</summary>
         [System.Diagnostics.DebuggerNonUserCodeAttribute()]
         private System.Web.UI.WebControls.Panel __BuildControlPanel2() {
@@ -281,7 +281,7 @@ namespace ASP {
         }
         
         /// <summary>
-        ///Build构建系统中的 PopupControlExtender3 控件。
+        ///Builds the PopupControlExtender3 control.
         ///</summary>
         [System.Diagnostics.DebuggerNonUserCodeAttribute()]
         private AjaxControlToolkit.PopupControlExtender __BuildControlPopupControlExtender3() {
@@ -303,7 +303,7 @@ namespace ASP {
         }
         
         /// <summary>
-        ///Build构建系统中的 __control20 控件。
+        ///Builds the __control20 control.
         ///</summary>
         [System.Diagnostics.DebuggerNonUserCodeAttribute()]
         private void __BuildControl__control20(System.Web.UI.Control @__ctrl) {
@@ -323,7 +323,7 @@ namespace ASP {
         }
         
         /// <summary>
-        ///Build构建系统中的 UpdatePanel2 控件。
+        ///Builds the UpdatePanel2 control.
         ///</summary>
         [System.Diagnostics.DebuggerNonUserCodeAttribute()]
         private System.Web.UI.UpdatePanel __BuildControlUpdatePanel2() {
@@ -345,7 +345,7 @@ namespace ASP {
         }
         
         /// <summary>
-        ///Build构建系统中的 __control19 控件。
+        ///Builds the __control19 control.
         ///</summary>
         [System.Diagnostics.DebuggerNonUserCodeAttribute()]
         private System.Web.UI.HtmlControls.HtmlTableCell __BuildControl__control19() {
@@ -360,7 +360,7 @@ namespace ASP {
         }
         
         /// <summary>
-        ///Build构建系统中的 lbl_degree 控件。
+        ///Builds the lbl_degree control.
         ///</summary>
         [System.Diagnostics.DebuggerNonUserCodeAttribute()]
         private System.Web.UI.WebControls.Label __BuildControllbl_degree() {
@@ -375,7 +375,7 @@ namespace ASP {
         }
         
         /// <summary>
-        ///Build构建系统中的 __control21 控件。
+        ///Builds the __control21 control.
         ///</summary>
         [System.Diagnostics.DebuggerNonUserCodeAttribute()]
         private System.Web.UI.HtmlControls.HtmlTableCell __BuildControl__control21() {
@@ -390,7 +390,7 @@ namespace ASP {
         }
         
         /// <summary>
-        ///Build构建系统中的 txt_degree 控件。
+        ///Builds the txt_degree control.
         ///</summary>
         [System.Diagnostics.DebuggerNonUserCodeAttribute()]
         private System.Web.UI.WebControls.TextBox __BuildControltxt_degree() {
@@ -413,7 +413,7 @@ namespace ASP {
         }
         
         /// <summary>
-        ///Build构建系统中的 cb_degree 控件。
+        ///Builds the cb_degree control.
         ///</summary>
         [System.Diagnostics.DebuggerNonUserCodeAttribute()]
         private System.Web.UI.WebControls.CheckBox __BuildControlcb_degree() {
@@ -431,7 +431,7 @@ namespace ASP {
         }
         
         /// <summary>
-        ///Build构建系统中的 cbl_degree 控件。
+        ///Builds the cbl_degree control.
         ///</summary>
         [System.Diagnostics.DebuggerNonUserCodeAttribute()]
         private System.Web.UI.WebControls.CheckBoxList __BuildControlcbl_degree() {
@@ -448,7 +448,7 @@ namespace ASP {
         }
         
         /// <summary>
-        ///Build构建系统中的 p3 控件。
+        ///Builds the p3 control.
         ///</summary>
         [System.Diagnostics.DebuggerNonUserCodeAttribute()]
         private System.Web.UI.WebControls.Panel __BuildControlp3() {
@@ -483,7 +483,7 @@ namespace ASP {
         }
         
         /// <summary>
-        ///Build构建系统中的 PopupControlExtender18 控件。
+        ///Builds the PopupControlExtender18 control.
         ///</summary>
         [System.Diagnostics.DebuggerNonUserCodeAttribute()]
         private AjaxControlToolkit.PopupControlExtender __BuildControlPopupControlExtender18() {
@@ -503,7 +503,7 @@ namespace ASP {
         }
         
         /// <summary>
-        ///Build构建系统中的 __control23 控件。
+        ///Builds the __control23 control.
         ///</summary>
         [System.Diagnostics.DebuggerNonUserCodeAttribute()]
         private void __BuildControl__control23(System.Web.UI.Control @__ctrl) {
@@ -522,7 +522,7 @@ namespace ASP {
         }
         
         /// <summary>
-        ///Build构建系统中的 UpdatePanel3 控件。
+        ///Builds the UpdatePanel3 control.
         ///</summary>
         [System.Diagnostics.DebuggerNonUserCodeAttribute()]
         private System.Web.UI.UpdatePanel __BuildControlUpdatePanel3() {
@@ -542,7 +542,7 @@ namespace ASP {
         }
         
         /// <summary>
-        ///Build构建系统中的 __control22 控件。
+        ///Builds the __control22 control.
         ///</summary>
         [System.Diagnostics.DebuggerNonUserCodeAttribute()]
         private System.Web.UI.HtmlControls.HtmlTableCell __BuildControl__control22() {
@@ -557,7 +557,7 @@ namespace ASP {
         }
         
         /// <summary>
-        ///Build构建系统中的 lbl_branch 控件。
+        ///Builds the lbl_branch control.
         ///</summary>
         [System.Diagnostics.DebuggerNonUserCodeAttribute()]
         private System.Web.UI.WebControls.Label __BuildControllbl_branch() {
@@ -571,7 +571,7 @@ namespace ASP {
         }
         
         /// <summary>
-        ///Build构建系统中的 __control24 控件。
+        ///Builds the __control24 control.
         ///</summary>
         [System.Diagnostics.DebuggerNonUserCodeAttribute()]
         private System.Web.UI.HtmlControls.HtmlTableCell __BuildControl__control24() {
@@ -586,7 +586,7 @@ namespace ASP {
         }
         
         /// <summary>
-        ///Build构建系统中的 txt_branch 控件。
+        ///Builds the txt_branch control.
         ///</summary>
         [System.Diagnostics.DebuggerNonUserCodeAttribute()]
         private System.Web.UI.WebControls.TextBox __BuildControltxt_branch() {
@@ -606,7 +606,7 @@ namespace ASP {
         }
         
         /// <summary>
-        ///Build构建系统中的 cb_branch 控件。
+        ///Builds the cb_branch control.
         ///</summary>
         [System.Diagnostics.DebuggerNonUserCodeAttribute()]
         private System.Web.UI.WebControls.CheckBox __BuildControlcb_branch() {
@@ -624,7 +624,7 @@ namespace ASP {
         }
         
         /// <summary>
-        ///Build构建系统中的 cbl_branch 控件。
+        ///Builds the cbl_branch control.
         ///</summary>
         [System.Diagnostics.DebuggerNonUserCodeAttribute()]
         private System.Web.UI.WebControls.CheckBoxList __BuildControlcbl_branch() {
@@ -641,7 +641,7 @@ namespace ASP {
         }
         
         /// <summary>
-        ///Build构建系统中的 p4 控件。
+        ///Builds the p4 control.
         ///</summary>
         [System.Diagnostics.DebuggerNonUserCodeAttribute()]
         private System.Web.UI.WebControls.Panel __BuildControlp4() {
@@ -675,7 +675,7 @@ namespace ASP {
         }
         
         /// <summary>
-        ///Build构建系统中的 PopupControlExtender19 控件。
+        ///Builds the PopupControlExtender19 control.
         ///</summary>
         [System.Diagnostics.DebuggerNonUserCodeAttribute()]
         private AjaxControlToolkit.PopupControlExtender __BuildControlPopupControlExtender19() {
@@ -695,7 +695,7 @@ namespace ASP {
         }
         
         /// <summary>
-        ///Build构建系统中的 __control26 控件。
+        ///Builds the __control26 control.
         ///</summary>
         [System.Diagnostics.DebuggerNonUserCodeAttribute()]
         private void __BuildControl__control26(System.Web.UI.Control @__ctrl) {
@@ -714,7 +714,7 @@ namespace ASP {
         }
         
         /// <summary>
-        ///Build构建系统中的 UpdatePanel23 控件。
+        ///Builds the UpdatePanel23 control.
         ///</summary>
         [System.Diagnostics.DebuggerNonUserCodeAttribute()]
         private System.Web.UI.UpdatePanel __BuildControlUpdatePanel23() {
@@ -734,7 +734,7 @@ namespace ASP {
         }
         
         /// <summary>
-        ///Build构建系统中的 __control25 控件。
+        ///Builds the __control25 control.
         ///</summary>
         [System.Diagnostics.DebuggerNonUserCodeAttribute()]
         private System.Web.UI.HtmlControls.HtmlTableCell __BuildControl__control25() {
@@ -749,7 +749,7 @@ namespace ASP {
         }
         
         /// <summary>
-        ///Build构建系统中的 lbl_org_sem 控件。
+        ///Builds the lbl_org_sem control.
         ///</summary>
         [System.Diagnostics.DebuggerNonUserCodeAttribute()]
         private System.Web.UI.WebControls.Label __BuildControllbl_org_sem() {
@@ -764,7 +764,7 @@ namespace ASP {
         }
         
         /// <summary>
-        ///Build构建系统中的 __control27 控件。
+        ///Builds the __control27 control.
         ///</summary>
         [System.Diagnostics.DebuggerNonUserCodeAttribute()]
         private System.Web.UI.HtmlControls.HtmlTableCell __BuildControl__control27() {
@@ -779,7 +779,7 @@ namespace ASP {
         }
         
         /// <summary>
-        ///Build构建系统中的 txt_sem 控件。
+        ///Builds the txt_sem control.
         ///</summary>
         [System.Diagnostics.DebuggerNonUserCodeAttribute()]
         private System.Web.UI.WebControls.TextBox __BuildControltxt_sem() {
@@ -800,7 +800,7 @@ namespace ASP {
         }
         
         /// <summary>
-        ///Build构建系统中的 cb_sem 控件。
+        ///Builds the cb_sem control.
         ///</summary>
         [System.Diagnostics.DebuggerNonUserCodeAttribute()]
         private System.Web.UI.WebControls.CheckBox __BuildControlcb_sem() {
@@ -818,7 +818,7 @@ namespace ASP {
         }
         
         /// <summary>
-        ///Build构建系统中的 cbl_sem 控件。
+        ///Builds the cbl_sem control.
         ///</summary>
         [System.Diagnostics.DebuggerNonUserCodeAttribute()]
         private System.Web.UI.WebControls.CheckBoxList __BuildControlcbl_sem() {
@@ -835,7 +835,7 @@ namespace ASP {
         }
         
         /// <summary>
-        ///Build构建系统中的 Panel11 控件。
+        ///Builds the Panel11 control.
         ///</summary>
         [System.Diagnostics.DebuggerNonUserCodeAttribute()]
         private System.Web.UI.WebControls.Panel __BuildControlPanel11() {

@@ -4,7 +4,7 @@ namespace ASP {
     
     
     /// <summary>
-    ///studentmod_co_studenttutor_aspx 的类文件。
+    ///The studentmod_co_studenttutor_aspx class.
     ///</summary>
     public partial class studentmod_co_studenttutor_aspx : global::CO_StudentTutor, System.Web.IHttpHandler, System.Web.SessionState.IRequiresSessionState {
         
@@ -22,7 +22,7 @@ namespace ASP {
         }
         
         /// <summary>
-        ///Build构建系统中的 form1 控件。
+        ///Builds the form1 control.
         ///</summary>
         [System.Diagnostics.DebuggerNonUserCodeAttribute()]
         private global::System.Web.UI.HtmlControls.HtmlForm @__BuildControlform1() {
@@ -128,7 +128,7 @@ namespace ASP {
         }
 
         /// <summary>
-        ///Build构建系统中的 popwindow1 控件。
+        ///Builds the popwindow1 control.
         ///</summary>
         [System.Diagnostics.DebuggerNonUserCodeAttribute()]
         private global::System.Web.UI.HtmlControls.HtmlGenericControl @__BuildControlpopwindow1() {
@@ -141,7 +141,7 @@ namespace ASP {
         }
 
         /// <summary>
-        ///Build构建系统中的 divPopAlert 控件。
+        ///Builds the divPopAlert control.
         ///</summary>
         [System.Diagnostics.DebuggerNonUserCodeAttribute()]
         private global::System.Web.UI.HtmlControls.HtmlGenericControl @__BuildControldivPopAlert() {
@@ -154,7 +154,7 @@ namespace ASP {
         }
 
         /// <summary>
-        ///Build构建系统中的 lbl_control2 控件。
+        ///Builds the lbl_control2 control.
         ///</summary>
         [System.Diagnostics.DebuggerNonUserCodeAttribute()]
         private global::System.Web.UI.WebControls.Label @__BuildControllbl_control2() {
@@ -169,7 +169,7 @@ namespace ASP {
         }
 
         /// <summary>
-        ///Build构建系统中的 alert1 控件。
+        ///Builds the alert1 control.
         ///</summary>
         [System.Diagnostics.DebuggerNonUserCodeAttribute()]
         private global::System.Web.UI.HtmlControls.HtmlGenericControl @__BuildControlalert1() {
@@ -186,7 +186,7 @@ namespace ASP {
         }
 
         /// <summary>
-        ///Build构建系统中的 lbl_control1 控件。
+        ///Builds the lbl_control1 control.
         ///</summary>
         [System.Diagnostics.DebuggerNonUserCodeAttribute()]
         private global::System.Web.UI.WebControls.Label @__BuildControllbl_control1() {
@@ -201,7 +201,7 @@ namespace ASP {
         }
 
         /// <summary>
-        ///Build构建系统中的 alert2 控件。
+        ///Builds the alert2 control.
         ///</summary>
         [System.Diagnostics.DebuggerNonUserCodeAttribute()]
         private global::System.Web.UI.HtmlControls.HtmlGenericControl @__BuildControlalert2() {
@@ -218,7 +218,7 @@ namespace ASP {
         }
 
         /// <summary>
-        ///Build构建系统中的 textcod 控件。
+        ///Builds the textcod control.
         ///</summary>
         [System.Diagnostics.DebuggerNonUserCodeAttribute()]
         private global::System.Web.UI.HtmlControls.HtmlGenericControl @__BuildControltextcod() {
@@ -231,7 +231,7 @@ namespace ASP {
         }
 
         /// <summary>
-        ///Build构建系统中的 btnalertclose 控件。
+        ///Builds the btnalertclose control.
         ///</summary>
         [System.Diagnostics.DebuggerNonUserCodeAttribute()]
         private global::System.Web.UI.WebControls.Button @__BuildControlbtnalertclose() {
@@ -247,7 +247,7 @@ namespace ASP {
         }
 
         /// <summary>
-        ///Build构建系统中的 alertpopwindow 控件。
+        ///Builds the alertpopwindow control.
         ///</summary>
         [System.Diagnostics.DebuggerNonUserCodeAttribute()]
         private global::System.Web.UI.HtmlControls.HtmlGenericControl @__BuildControlalertpopwindow() {
@@ -275,7 +275,7 @@ namespace ASP {
         }
 
         /// <summary>
-        ///Build构建系统中的 div_imgdiv2 控件。
+        ///Builds the div_imgdiv2 control.
         ///</summary>
         [System.Diagnostics.DebuggerNonUserCodeAttribute()]
         private global::System.Web.UI.HtmlControls.HtmlGenericControl @__BuildControldiv_imgdiv2() {
@@ -288,7 +288,7 @@ namespace ASP {
         }
 
         /// <summary>
-        ///Build构建系统中的 imgdiv3 控件。
+        ///Builds the imgdiv3 control.
         ///</summary>
         [System.Diagnostics.DebuggerNonUserCodeAttribute()]
         private global::System.Web.UI.HtmlControls.HtmlGenericControl @__BuildControlimgdiv3() {
@@ -301,7 +301,7 @@ namespace ASP {
         }
 
         /// <summary>
-        ///Build构建系统中的 lblalerterr 控件。
+        ///Builds the lblalerterr control.
         ///</summary>
         [System.Diagnostics.DebuggerNonUserCodeAttribute()]
         private global::System.Web.UI.WebControls.Label @__BuildControllblalerterr() {
@@ -317,7 +317,7 @@ namespace ASP {
         }
 
         /// <summary>
-        ///Build构建系统中的 lbl_alerterr 控件。
+        ///Builds the lbl_alerterr control.
         ///</summary>
         [System.Diagnostics.DebuggerNonUserCodeAttribute()]
         private global::System.Web.UI.WebControls.Label @__BuildControllbl_alerterr() {
@@ -332,7 +332,7 @@ namespace ASP {
         }
 
         /// <summary>
-        ///Build构建系统中的 lblnorec1 控件。
+        ///Builds the lblnorec1 control.
         ///</summary>
         [System.Diagnostics.DebuggerNonUserCodeAttribute()]
         private global::System.Web.UI.WebControls.Label @__BuildControllblnorec1() {
@@ -347,7 +347,7 @@ namespace ASP {
         }
 
         /// <summary>
-        ///Build构建系统中的 div_popopenstudtable 控件。
+        ///Builds the div_popopenstudtable control.
         ///</summary>
         [System.Diagnostics.DebuggerNonUserCodeAttribute()]
         private global::System.Web.UI.HtmlControls.HtmlGenericControl @__BuildControldiv_popopenstudtable() {
@@ -367,7 +367,7 @@ namespace ASP {
         }
 
         /// <summary>
-        ///Build构建系统中的 div_savepopopenstudtable 控件。
+        ///Builds the div_savepopopenstudtable control.
         ///</summary>
         [System.Diagnostics.DebuggerNonUserCodeAttribute()]
         private global::System.Web.UI.HtmlControls.HtmlGenericControl @__BuildControldiv_savepopopenstudtable() {
@@ -380,7 +380,7 @@ namespace ASP {
         }
 
         /// <summary>
-        ///Build构建系统中的 popdiv 控件。
+        ///Builds the popdiv control.
         ///</summary>
         [System.Diagnostics.DebuggerNonUserCodeAttribute()]
         private global::System.Web.UI.HtmlControls.HtmlGenericControl @__BuildControlpopdiv() {
@@ -393,7 +393,7 @@ namespace ASP {
         }
 
         /// <summary>
-        ///Build构建系统中的 ddl_col 控件。
+        ///Builds the ddl_col control.
         ///</summary>
         [System.Diagnostics.DebuggerNonUserCodeAttribute()]
         private global::System.Web.UI.WebControls.DropDownList @__BuildControlddl_col() {
@@ -407,7 +407,7 @@ namespace ASP {
         }
 
         /// <summary>
-        ///Build构建系统中的 cbl_course 控件。
+        ///Builds the cbl_course control.
         ///</summary>
         [System.Diagnostics.DebuggerNonUserCodeAttribute()]
         private global::System.Web.UI.WebControls.CheckBoxList @__BuildControlcbl_course() {
@@ -421,7 +421,7 @@ namespace ASP {
         }
 
         /// <summary>
-        ///Build构建系统中的 lbl_dep_name 控件。
+        ///Builds the lbl_dep_name control.
         ///</summary>
         [System.Diagnostics.DebuggerNonUserCodeAttribute()]
         private global::System.Web.UI.WebControls.Label @__BuildControllbl_dep_name() {
@@ -435,7 +435,7 @@ namespace ASP {
         }
 
         /// <summary>
-        ///Build构建系统中的 ddl_dept 控件。
+        ///Builds the ddl_dept control.
         ///</summary>
         [System.Diagnostics.DebuggerNonUserCodeAttribute()]
         private global::System.Web.UI.WebControls.DropDownList @__BuildControlddl_dept() {
@@ -449,7 +449,7 @@ namespace ASP {
         }
 
         /// <summary>
-        ///Build构建系统中的 ddlyear 控件。
+        ///Builds the ddlyear control.
         ///</summary>
         [System.Diagnostics.DebuggerNonUserCodeAttribute()]
         private global::System.Web.UI.WebControls.DropDownList @__BuildControlddlyear() {
@@ -463,7 +463,7 @@ namespace ASP {
         }
 
         /// <summary>
-        ///Build构建系统中的 ddl_sub 控件。
+        ///Builds the ddl_sub control.
         ///</summary>
         [System.Diagnostics.DebuggerNonUserCodeAttribute()]
         private global::System.Web.UI.WebControls.DropDownList @__BuildControlddl_sub() {
@@ -477,7 +477,7 @@ namespace ASP {
         }
 
         /// <summary>
-        ///Build构建系统中的 ddl_staff 控件。
+        ///Builds the ddl_staff control.
         ///</summary>
         [System.Diagnostics.DebuggerNonUserCodeAttribute()]
         private global::System.Web.UI.WebControls.DropDownList @__BuildControlddl_staff() {
@@ -491,7 +491,7 @@ namespace ASP {
         }
 
         /// <summary>
-        ///Build构建系统中的 ddl_edudepartment 控件。
+        ///Builds the ddl_edudepartment control.
         ///</summary>
         [System.Diagnostics.DebuggerNonUserCodeAttribute()]
         private global::System.Web.UI.WebControls.DropDownList @__BuildControlddl_edudepartment() {
@@ -505,7 +505,7 @@ namespace ASP {
         }
 
         /// <summary>
-        ///Build构建系统中的 cball 控件。
+        ///Builds the cball control.
         ///</summary>
         [System.Diagnostics.DebuggerNonUserCodeAttribute()]
         private global::System.Web.UI.WebControls.CheckBox @__BuildControlcball() {
@@ -519,7 +519,7 @@ namespace ASP {
         }
 
         /// <summary>
-        ///Build构建系统中的 cb_subject 控件。
+        ///Builds the cb_subject control.
         ///</summary>
         [System.Diagnostics.DebuggerNonUserCodeAttribute()]
         private global::System.Web.UI.WebControls.CheckBox @__BuildControlcb_subject() {
@@ -533,7 +533,7 @@ namespace ASP {
         }
 
         /// <summary>
-        ///Build构建系统中的 div_popaddnewtable 控件。
+        ///Builds the div_popaddnewtable control.
         ///</summary>
         [System.Diagnostics.DebuggerNonUserCodeAttribute()]
         private global::System.Web.UI.HtmlControls.HtmlGenericControl @__BuildControldiv_popaddnewtable() {
@@ -578,7 +578,7 @@ namespace ASP {
         }
 
         /// <summary>
-        ///Build构建系统中的 FpSpread3 控件。
+        ///Builds the FpSpread3 control.
         ///</summary>
         [System.Diagnostics.DebuggerNonUserCodeAttribute()]
         private global::FarPoint.Web.Spread.FpSpread @__BuildControlFpSpread3() {
@@ -594,7 +594,7 @@ namespace ASP {
         }
 
         /// <summary>
-        ///Build构建系统中的 Panel10 控件。
+        ///Builds the Panel10 control.
         ///</summary>
         [System.Diagnostics.DebuggerNonUserCodeAttribute()]
         private global::System.Web.UI.WebControls.Panel @__BuildControlPanel10() {
@@ -607,7 +607,7 @@ namespace ASP {
         }
 
         /// <summary>
-        ///Build构建系统中的 Panel12 控件。
+        ///Builds the Panel12 control.
         ///</summary>
         [System.Diagnostics.DebuggerNonUserCodeAttribute()]
         private global::System.Web.UI.WebControls.Panel @__BuildControlPanel12() {
@@ -620,7 +620,7 @@ namespace ASP {
         }
 
         /// <summary>
-        ///Build构建系统中的 Panel13 控件。
+        ///Builds the Panel13 control.
         ///</summary>
         [System.Diagnostics.DebuggerNonUserCodeAttribute()]
         private global::System.Web.UI.WebControls.Panel @__BuildControlPanel13() {
@@ -633,7 +633,7 @@ namespace ASP {
         }
 
         /// <summary>
-        ///Build构建系统中的 Panel14 控件。
+        ///Builds the Panel14 control.
         ///</summary>
         [System.Diagnostics.DebuggerNonUserCodeAttribute()]
         private global::System.Web.UI.WebControls.Panel @__BuildControlPanel14() {
@@ -646,7 +646,7 @@ namespace ASP {
         }
 
         /// <summary>
-        ///Build构建系统中的 Panel15 控件。
+        ///Builds the Panel15 control.
         ///</summary>
         [System.Diagnostics.DebuggerNonUserCodeAttribute()]
         private global::System.Web.UI.WebControls.Panel @__BuildControlPanel15() {
@@ -659,7 +659,7 @@ namespace ASP {
         }
 
         /// <summary>
-        ///Build构建系统中的 Panel16 控件。
+        ///Builds the Panel16 control.
         ///</summary>
         [System.Diagnostics.DebuggerNonUserCodeAttribute()]
         private global::System.Web.UI.WebControls.Panel @__BuildControlPanel16() {
@@ -672,7 +672,7 @@ namespace ASP {
         }
 
         /// <summary>
-        ///Build构建系统中的 Panel17 控件。
+        ///Builds the Panel17 control.
         ///</summary>
         [System.Diagnostics.DebuggerNonUserCodeAttribute()]
         private global::System.Web.UI.WebControls.Panel @__BuildControlPanel17() {
@@ -685,7 +685,7 @@ namespace ASP {
         }
 
         /// <summary>
-        ///Build构建系统中的 Panel18 控件。
+        ///Builds the Panel18 control.
         ///</summary>
         [System.Diagnostics.DebuggerNonUserCodeAttribute()]
         private global::System.Web.UI.WebControls.Panel @__BuildControlPanel18() {
@@ -698,7 +698,7 @@ namespace ASP {
         }
 
         /// <summary>
-        ///Build构建系统中的 Panel19 控件。
+        ///Builds the Panel19 control.
         ///</summary>
         [System.Diagnostics.DebuggerNonUserCodeAttribute()]
         private global::System.Web.UI.WebControls.Panel @__BuildControlPanel19() {
@@ -711,7 +711,7 @@ namespace ASP {
         }
 
         /// <summary>
-        ///Build构建系统中的 Panel20 控件。
+        ///Builds the Panel20 control.
         ///</summary>
         [System.Diagnostics.DebuggerNonUserCodeAttribute()]
         private global::System.Web.UI.WebControls.Panel @__BuildControlPanel20() {
@@ -724,7 +724,7 @@ namespace ASP {
         }
 
         /// <summary>
-        ///Build构建系统中的 Panel21 控件。
+        ///Builds the Panel21 control.
         ///</summary>
         [System.Diagnostics.DebuggerNonUserCodeAttribute()]
         private global::System.Web.UI.WebControls.Panel @__BuildControlPanel21() {
@@ -737,7 +737,7 @@ namespace ASP {
         }
 
         /// <summary>
-        ///Build构建系统中的 Panel22 控件。
+        ///Builds the Panel22 control.
         ///</summary>
         [System.Diagnostics.DebuggerNonUserCodeAttribute()]
         private global::System.Web.UI.WebControls.Panel @__BuildControlPanel22() {
@@ -750,7 +750,7 @@ namespace ASP {
         }
 
         /// <summary>
-        ///Build构建系统中的 Panel23 控件。
+        ///Builds the Panel23 control.
         ///</summary>
         [System.Diagnostics.DebuggerNonUserCodeAttribute()]
         private global::System.Web.UI.WebControls.Panel @__BuildControlPanel23() {

@@ -4,7 +4,7 @@ namespace ASP {
     
     
     /// <summary>
-    ///usercontrols_printmaster_ascx 的类文件。
+    ///The usercontrols_printmaster_ascx class.
     ///</summary>
     public partial class usercontrols_printmaster_ascx : System.Web.UI.UserControl {
         
