@@ -689,7 +689,7 @@ public partial class CO_StudentTutor : System.Web.UI.Page
                                         Fpspread2.SaveChanges();
                                     }
                                 }
-                                Fpspread2.Height = Convert.ToInt32(Fpspread2.Sheets[0].Rows.Count * 25) + 42;
+                                Fpspread2.Height = Fpspread2.Sheets[0].Rows.Count * 25 + 42;
                                 Fpspread2.Visible = true;
                                 div_imgdiv2.Visible = false;
                                 imgdiv2.Visible = false;

@@ -88,7 +88,7 @@ namespace ASP {
 @__ctrl = new System.Web.UI.WebControls.TextBox();
 this.txt_roomname1 = @__ctrl;
 
-@__ctrl.TemplateControl = ((System.Web.UI.TemplateControl)(this));
+@__ctrl.TemplateControl = this;
 @__ctrl.ApplyStyleSheetSkin(this);
 
 @__ctrl.ID = "txt_roomname1";
@@ -136,7 +136,7 @@ this.txt_roomname1 = @__ctrl;
 @__ctrl = new System.Web.UI.WebControls.Panel();
 this.panel_roomname1 = @__ctrl;
 
-@__ctrl.TemplateControl = ((System.Web.UI.TemplateControl)(this));
+@__ctrl.TemplateControl = this;
 @__ctrl.ApplyStyleSheetSkin(this);
 
 @__ctrl.ID = "panel_roomname1";
@@ -172,7 +172,7 @@ AjaxControlToolkit.PopupControlExtender @__ctrl;
 @__ctrl = new AjaxControlToolkit.PopupControlExtender();
 this.popupext_roomname1 = @__ctrl;
 
-@__ctrl.TemplateControl = ((System.Web.UI.TemplateControl)(this));
+@__ctrl.TemplateControl = this;
 @__ctrl.ApplyStyleSheetSkin(this);
 
 @__ctrl.ID = "popupext_roomname1";
@@ -341,7 +341,7 @@ __BuildControl__control38(@__ctrl.Cells);
 @__ctrl = new System.Web.UI.WebControls.TextBox();
 this.txt_batch1 = @__ctrl;
 
-@__ctrl.TemplateControl = ((System.Web.UI.TemplateControl)(this));
+@__ctrl.TemplateControl = this;
 @__ctrl.ApplyStyleSheetSkin(this);
 
 @__ctrl.ID = "txt_batch1";
@@ -390,7 +390,7 @@ this.txt_batch1 = @__ctrl;
 @__ctrl = new System.Web.UI.WebControls.Panel();
 this.Panel1 = @__ctrl;
 
-@__ctrl.TemplateControl = ((System.Web.UI.TemplateControl)(this));
+@__ctrl.TemplateControl = this;
 @__ctrl.ApplyStyleSheetSkin(this);
 @__ctrl.ID = "Panel1";
 @__ctrl.BackColor = System.Drawing.Color.White;
@@ -428,7 +428,7 @@ AjaxControlToolkit.PopupControlExtender @__ctrl;
 @__ctrl = new AjaxControlToolkit.PopupControlExtender();
 this.PopupControlExtender2 = @__ctrl;
 
-@__ctrl.TemplateControl = ((System.Web.UI.TemplateControl)(this));
+@__ctrl.TemplateControl = this;
 @__ctrl.ApplyStyleSheetSkin(this);
 
 @__ctrl.ID = "PopupControlExtender2";
@@ -540,7 +540,7 @@ this.UpdatePanel1 = @__ctrl;
 @__ctrl = new System.Web.UI.WebControls.TextBox();
 this.txt_degree1 = @__ctrl;
 
-@__ctrl.TemplateControl = ((System.Web.UI.TemplateControl)(this));
+@__ctrl.TemplateControl = this;
 @__ctrl.ApplyStyleSheetSkin(this);
 
 @__ctrl.ID = "txt_degree1";
@@ -588,7 +588,7 @@ this.txt_degree1 = @__ctrl;
 @__ctrl = new System.Web.UI.WebControls.Panel();
 this.Panel3 = @__ctrl;
 
-@__ctrl.TemplateControl = ((System.Web.UI.TemplateControl)(this));
+@__ctrl.TemplateControl = this;
 @__ctrl.ApplyStyleSheetSkin(this);
 @__ctrl.ID = "Panel3";
 @__ctrl.BackColor = System.Drawing.Color.White;
@@ -628,7 +628,7 @@ AjaxControlToolkit.PopupControlExtender @__ctrl;
 @__ctrl = new AjaxControlToolkit.PopupControlExtender();
 this.PopupControlExtender4 = @__ctrl;
 
-@__ctrl.TemplateControl = ((System.Web.UI.TemplateControl)(this));
+@__ctrl.TemplateControl = this;
 @__ctrl.ApplyStyleSheetSkin(this);
 
 @__ctrl.ID = "PopupControlExtender4";
@@ -740,7 +740,7 @@ this.UpdatePanel4 = @__ctrl;
 @__ctrl = new System.Web.UI.WebControls.TextBox();
 this.txt_branch1 = @__ctrl;
 
-@__ctrl.TemplateControl = ((System.Web.UI.TemplateControl)(this));
+@__ctrl.TemplateControl = this;
 @__ctrl.ApplyStyleSheetSkin(this);
 
 @__ctrl.ID = "txt_branch1";
@@ -788,7 +788,7 @@ this.txt_branch1 = @__ctrl;
 @__ctrl = new System.Web.UI.WebControls.Panel();
 this.Panel4 = @__ctrl;
 
-@__ctrl.TemplateControl = ((System.Web.UI.TemplateControl)(this));
+@__ctrl.TemplateControl = this;
 @__ctrl.ApplyStyleSheetSkin(this);
 @__ctrl.ID = "Panel4";
 @__ctrl.BackColor = System.Drawing.Color.White;
@@ -828,7 +828,7 @@ AjaxControlToolkit.PopupControlExtender @__ctrl;
 @__ctrl = new AjaxControlToolkit.PopupControlExtender();
 this.PopupControlExtender5 = @__ctrl;
 
-@__ctrl.TemplateControl = ((System.Web.UI.TemplateControl)(this));
+@__ctrl.TemplateControl = this;
 @__ctrl.ApplyStyleSheetSkin(this);
 
 @__ctrl.ID = "PopupControlExtender5";

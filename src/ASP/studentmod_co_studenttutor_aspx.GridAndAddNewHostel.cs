@@ -35,10 +35,10 @@ namespace ASP {
             // The field is set before any property, so the handlers and the enclosing builder can
             // reach the grid through FpSpread1 as soon as this builder runs.
             this.FpSpread1 = @__ctrl;
-            ((System.Web.UI.Control)(@__ctrl)).ApplyStyleSheetSkin(this.Page);
-            ((System.Web.UI.Control)(@__ctrl)).ID = "FpSpread1";
-            ((System.Web.UI.Control)(@__ctrl)).Visible = false;
-            ((System.Web.UI.WebControls.WebControl)(@__ctrl)).Width = new System.Web.UI.WebControls.Unit(800D, System.Web.UI.WebControls.UnitType.Pixel);
+            @__ctrl.ApplyStyleSheetSkin(this.Page);
+            @__ctrl.ID = "FpSpread1";
+            @__ctrl.Visible = false;
+            @__ctrl.Width = new System.Web.UI.WebControls.Unit(800D, System.Web.UI.WebControls.UnitType.Pixel);
             ((System.Web.UI.IAttributeAccessor)(@__ctrl)).SetAttribute("Style", @"height: 350px; border-radius: 10px; overflow: auto; border: 0px solid #999999;
                                     background-color: White; box-shadow: 0px 0px 8px #999999;");
             // The sheet collection is filled before the update handler is attached, so the grid is
@@ -86,7 +86,7 @@ namespace ASP {
             @__ctrl = new System.Web.UI.WebControls.Button();
             this.btn_delete = @__ctrl;
             @__ctrl.TemplateControl = this;
-            ((System.Web.UI.Control)(@__ctrl)).ApplyStyleSheetSkin(this.Page);
+            @__ctrl.ApplyStyleSheetSkin(this.Page);
             @__ctrl.ID = "btn_delete";
             // The delete button starts hidden and only appears where the page sets Visible.
             @__ctrl.Visible = false;
@@ -106,7 +106,7 @@ namespace ASP {
             System.Web.UI.WebControls.Label @__ctrl;
             @__ctrl = new System.Web.UI.WebControls.Label();
             this.lbl_validation = @__ctrl;
-            ((System.Web.UI.Control)(@__ctrl)).ApplyStyleSheetSkin(this.Page);
+            @__ctrl.ApplyStyleSheetSkin(this.Page);
             @__ctrl.ID = "lbl_validation";
             @__ctrl.ForeColor = System.Drawing.Color.Red;
             // The text is fixed here, but the label starts hidden and only appears where the page
@@ -121,7 +121,7 @@ namespace ASP {
             System.Web.UI.WebControls.Label @__ctrl;
             @__ctrl = new System.Web.UI.WebControls.Label();
             this.lbl_rptname = @__ctrl;
-            ((System.Web.UI.Control)(@__ctrl)).ApplyStyleSheetSkin(this.Page);
+            @__ctrl.ApplyStyleSheetSkin(this.Page);
             @__ctrl.ID = "lbl_rptname";
             @__ctrl.Text = "Report Name";
             return @__ctrl;
@@ -136,7 +136,7 @@ namespace ASP {
             System.Web.UI.WebControls.TextBox @__ctrl;
             @__ctrl = new System.Web.UI.WebControls.TextBox();
             this.txt_excelname = @__ctrl;
-            ((System.Web.UI.Control)(@__ctrl)).ApplyStyleSheetSkin(this.Page);
+            @__ctrl.ApplyStyleSheetSkin(this.Page);
             @__ctrl.ID = "txt_excelname";
             @__ctrl.CssClass = "textbox textbox1 txtheight4";
             ((System.Web.UI.IAttributeAccessor)(@__ctrl)).SetAttribute("onkeypress", "display()");
@@ -151,8 +151,8 @@ namespace ASP {
             AjaxControlToolkit.FilteredTextBoxExtender @__ctrl;
             @__ctrl = new AjaxControlToolkit.FilteredTextBoxExtender();
             this.FilteredTextBoxExtender7 = @__ctrl;
-            ((System.Web.UI.Control)(@__ctrl)).ApplyStyleSheetSkin(this.Page);
-            ((System.Web.UI.Control)(@__ctrl)).ID = "FilteredTextBoxExtender7";
+            @__ctrl.ApplyStyleSheetSkin(this.Page);
+            @__ctrl.ID = "FilteredTextBoxExtender7";
             // TargetControlID is matched by ID string against txt_excelname. If that text box is
             // renamed and this string is not, the filter no longer finds its target.
             @__ctrl.TargetControlID = "txt_excelname";
@@ -171,7 +171,7 @@ namespace ASP {
             System.Web.UI.WebControls.Button @__ctrl;
             @__ctrl = new System.Web.UI.WebControls.Button();
             this.btn_excel = @__ctrl;
-            ((System.Web.UI.Control)(@__ctrl)).ApplyStyleSheetSkin(this.Page);
+            @__ctrl.ApplyStyleSheetSkin(this.Page);
             @__ctrl.ID = "btn_excel";
             @__ctrl.CssClass = "textbox";
             @__ctrl.Text = "Export To Excel";
@@ -187,7 +187,7 @@ namespace ASP {
             System.Web.UI.WebControls.Button @__ctrl;
             @__ctrl = new System.Web.UI.WebControls.Button();
             this.btn_printmaster = @__ctrl;
-            ((System.Web.UI.Control)(@__ctrl)).ApplyStyleSheetSkin(this.Page);
+            @__ctrl.ApplyStyleSheetSkin(this.Page);
             @__ctrl.ID = "btn_printmaster";
             @__ctrl.Text = "Print";
             @__ctrl.Width = new System.Web.UI.WebControls.Unit(60D, System.Web.UI.WebControls.UnitType.Pixel);
@@ -203,7 +203,7 @@ namespace ASP {
             usercontrols_printmaster_ascx @__ctrl;
             @__ctrl = new usercontrols_printmaster_ascx();
             this.Printcontrol = @__ctrl;
-            ((System.Web.UI.UserControl)(@__ctrl)).InitializeAsUserControl(this.Page);
+            @__ctrl.InitializeAsUserControl(this.Page);
             @__ctrl.ID = "Printcontrol";
             // The print user control starts hidden, so nothing from it renders until Visible is
             // set.
@@ -273,7 +273,7 @@ namespace ASP {
             System.Web.UI.WebControls.ImageButton @__ctrl;
             @__ctrl = new System.Web.UI.WebControls.ImageButton();
             this.imgbtn_popupclose = @__ctrl;
-            ((System.Web.UI.Control)(@__ctrl)).ApplyStyleSheetSkin(this.Page);
+            @__ctrl.ApplyStyleSheetSkin(this.Page);
             @__ctrl.ID = "imgbtn_popupclose";
             @__ctrl.Width = new System.Web.UI.WebControls.Unit(40D, System.Web.UI.WebControls.UnitType.Pixel);
             @__ctrl.Height = new System.Web.UI.WebControls.Unit(40D, System.Web.UI.WebControls.UnitType.Pixel);
@@ -291,7 +291,7 @@ namespace ASP {
             System.Web.UI.WebControls.Label @__ctrl;
             @__ctrl = new System.Web.UI.WebControls.Label();
             this.lbl_header2 = @__ctrl;
-            ((System.Web.UI.Control)(@__ctrl)).ApplyStyleSheetSkin(this.Page);
+            @__ctrl.ApplyStyleSheetSkin(this.Page);
             @__ctrl.ID = "lbl_header2";
             ((System.Web.UI.IAttributeAccessor)(@__ctrl)).SetAttribute("class", "fontstyleheader");
             ((System.Web.UI.IAttributeAccessor)(@__ctrl)).SetAttribute("Style", "color: Green;");
@@ -304,7 +304,7 @@ namespace ASP {
             System.Web.UI.WebControls.Label @__ctrl;
             @__ctrl = new System.Web.UI.WebControls.Label();
             this.lbl_hostel = @__ctrl;
-            ((System.Web.UI.Control)(@__ctrl)).ApplyStyleSheetSkin(this.Page);
+            @__ctrl.ApplyStyleSheetSkin(this.Page);
             @__ctrl.ID = "lbl_hostel";
             @__ctrl.Text = "Hostel Name";
             return @__ctrl;
@@ -335,7 +335,7 @@ namespace ASP {
             @__ctrl = new System.Web.UI.WebControls.TextBox();
             this.txt_hostelnameadd = @__ctrl;
             @__ctrl.TemplateControl = this;
-            ((System.Web.UI.Control)(@__ctrl)).ApplyStyleSheetSkin(this.Page);
+            @__ctrl.ApplyStyleSheetSkin(this.Page);
             @__ctrl.ID = "txt_hostelnameadd";
             @__ctrl.CssClass = "textbox txtheight3 textbox1";
             // ReadOnly blocks typing, and the text only changes from server code. ASP.NET also
@@ -355,7 +355,7 @@ namespace ASP {
             System.Web.UI.WebControls.CheckBox @__ctrl;
             @__ctrl = new System.Web.UI.WebControls.CheckBox();
             this.cb_hostelnameadd = @__ctrl;
-            ((System.Web.UI.Control)(@__ctrl)).ApplyStyleSheetSkin(this.Page);
+            @__ctrl.ApplyStyleSheetSkin(this.Page);
             @__ctrl.ID = "cb_hostelnameadd";
             @__ctrl.Text = "Select All";
             // Each tick of Select All posts back at once to cb_hostelnameadd_checkedchange. Inside
@@ -373,7 +373,7 @@ namespace ASP {
             System.Web.UI.WebControls.CheckBoxList @__ctrl;
             @__ctrl = new System.Web.UI.WebControls.CheckBoxList();
             this.cbl_hostelnameadd = @__ctrl;
-            ((System.Web.UI.Control)(@__ctrl)).ApplyStyleSheetSkin(this.Page);
+            @__ctrl.ApplyStyleSheetSkin(this.Page);
             @__ctrl.ID = "cbl_hostelnameadd";
             // Every change in the hostel list posts back at once to
             // cbl_hostelnameadd_SelectedIndexChanged.
@@ -392,7 +392,7 @@ namespace ASP {
             @__ctrl = new System.Web.UI.WebControls.Panel();
             this.p1 = @__ctrl;
             @__ctrl.TemplateControl = this;
-            ((System.Web.UI.Control)(@__ctrl)).ApplyStyleSheetSkin(this.Page);
+            @__ctrl.ApplyStyleSheetSkin(this.Page);
             @__ctrl.ID = "p1";
             @__ctrl.BackColor = System.Drawing.Color.White;
             @__ctrl.BorderColor = System.Drawing.Color.Black;
@@ -422,7 +422,7 @@ namespace ASP {
             @__ctrl = new AjaxControlToolkit.PopupControlExtender();
             this.PopupControlExtender1 = @__ctrl;
             @__ctrl.TemplateControl = this;
-            ((System.Web.UI.Control)(@__ctrl)).ApplyStyleSheetSkin(this.Page);
+            @__ctrl.ApplyStyleSheetSkin(this.Page);
             @__ctrl.ID = "PopupControlExtender1";
             // Opens p1 below txt_hostelnameadd when the box is used. Both IDs are matched as
             // strings, so renaming either control means updating this extender too.
@@ -500,7 +500,7 @@ namespace ASP {
             System.Web.UI.WebControls.Label @__ctrl;
             @__ctrl = new System.Web.UI.WebControls.Label();
             this.lbl_building1 = @__ctrl;
-            ((System.Web.UI.Control)(@__ctrl)).ApplyStyleSheetSkin(this.Page);
+            @__ctrl.ApplyStyleSheetSkin(this.Page);
             @__ctrl.ID = "lbl_building1";
             @__ctrl.Text = "Building";
             return @__ctrl;
@@ -527,7 +527,7 @@ namespace ASP {
             @__ctrl = new System.Web.UI.WebControls.TextBox();
             this.txtbuildingpop1 = @__ctrl;
             @__ctrl.TemplateControl = this;
-            ((System.Web.UI.Control)(@__ctrl)).ApplyStyleSheetSkin(this.Page);
+            @__ctrl.ApplyStyleSheetSkin(this.Page);
             @__ctrl.ID = "txtbuildingpop1";
             // Read-only for the same reason as the hostel box: the text changes only from server
             // code.
@@ -544,7 +544,7 @@ namespace ASP {
             System.Web.UI.WebControls.CheckBox @__ctrl;
             @__ctrl = new System.Web.UI.WebControls.CheckBox();
             this.cb_building1 = @__ctrl;
-            ((System.Web.UI.Control)(@__ctrl)).ApplyStyleSheetSkin(this.Page);
+            @__ctrl.ApplyStyleSheetSkin(this.Page);
             @__ctrl.ID = "cb_building1";
             @__ctrl.Text = "Select All";
             // Select All for buildings posts back at once to chkbuildpop1_CheckedChanged.
@@ -558,7 +558,7 @@ namespace ASP {
             System.Web.UI.WebControls.CheckBoxList @__ctrl;
             @__ctrl = new System.Web.UI.WebControls.CheckBoxList();
             this.cbl_building1 = @__ctrl;
-            ((System.Web.UI.Control)(@__ctrl)).ApplyStyleSheetSkin(this.Page);
+            @__ctrl.ApplyStyleSheetSkin(this.Page);
             @__ctrl.ID = "cbl_building1";
             // Each change in the building list posts back to chklbuildpop1_SelectedIndexChanged.
             @__ctrl.AutoPostBack = true;
@@ -572,7 +572,7 @@ namespace ASP {
             @__ctrl = new System.Web.UI.WebControls.Panel();
             this.panel_building1 = @__ctrl;
             @__ctrl.TemplateControl = this;
-            ((System.Web.UI.Control)(@__ctrl)).ApplyStyleSheetSkin(this.Page);
+            @__ctrl.ApplyStyleSheetSkin(this.Page);
             @__ctrl.ID = "panel_building1";
             // The size is set through properties here, while p1 uses an inline style. Both give a
             // fixed 150 or 160 by 200 pixel panel.
@@ -601,7 +601,7 @@ namespace ASP {
             @__ctrl = new AjaxControlToolkit.PopupControlExtender();
             this.popupext_building1 = @__ctrl;
             @__ctrl.TemplateControl = this;
-            ((System.Web.UI.Control)(@__ctrl)).ApplyStyleSheetSkin(this.Page);
+            @__ctrl.ApplyStyleSheetSkin(this.Page);
             @__ctrl.ID = "popupext_building1";
             // Opens panel_building1 under txtbuildingpop1. Both IDs are matched as strings.
             @__ctrl.TargetControlID = "txtbuildingpop1";
@@ -674,7 +674,7 @@ namespace ASP {
             System.Web.UI.WebControls.Label @__ctrl;
             @__ctrl = new System.Web.UI.WebControls.Label();
             this.lbl_floorname1 = @__ctrl;
-            ((System.Web.UI.Control)(@__ctrl)).ApplyStyleSheetSkin(this.Page);
+            @__ctrl.ApplyStyleSheetSkin(this.Page);
             @__ctrl.ID = "lbl_floorname1";
             @__ctrl.Text = "Floor";
             return @__ctrl;
@@ -704,7 +704,7 @@ namespace ASP {
             @__ctrl = new System.Web.UI.WebControls.TextBox();
             this.txt_floorname1 = @__ctrl;
             @__ctrl.TemplateControl = this;
-            ((System.Web.UI.Control)(@__ctrl)).ApplyStyleSheetSkin(this.Page);
+            @__ctrl.ApplyStyleSheetSkin(this.Page);
             @__ctrl.ID = "txt_floorname1";
             @__ctrl.CssClass = "textbox textbox1 txtheight2";
             // Read-only, so the floor text is set only by the server.
@@ -720,7 +720,7 @@ namespace ASP {
             System.Web.UI.WebControls.CheckBox @__ctrl;
             @__ctrl = new System.Web.UI.WebControls.CheckBox();
             this.cb_floorname1 = @__ctrl;
-            ((System.Web.UI.Control)(@__ctrl)).ApplyStyleSheetSkin(this.Page);
+            @__ctrl.ApplyStyleSheetSkin(this.Page);
             @__ctrl.ID = "cb_floorname1";
             @__ctrl.Text = "Select All";
             @__ctrl.AutoPostBack = true;
@@ -734,7 +734,7 @@ namespace ASP {
             System.Web.UI.WebControls.CheckBoxList @__ctrl;
             @__ctrl = new System.Web.UI.WebControls.CheckBoxList();
             this.cbl_floorname1 = @__ctrl;
-            ((System.Web.UI.Control)(@__ctrl)).ApplyStyleSheetSkin(this.Page);
+            @__ctrl.ApplyStyleSheetSkin(this.Page);
             @__ctrl.ID = "cbl_floorname1";
             @__ctrl.AutoPostBack = true;
             // Each change in the floor list posts back to chklfloorpop1_SelectedIndexChanged.
@@ -748,7 +748,7 @@ namespace ASP {
             @__ctrl = new System.Web.UI.WebControls.Panel();
             this.panel_floorname1 = @__ctrl;
             @__ctrl.TemplateControl = this;
-            ((System.Web.UI.Control)(@__ctrl)).ApplyStyleSheetSkin(this.Page);
+            @__ctrl.ApplyStyleSheetSkin(this.Page);
             @__ctrl.ID = "panel_floorname1";
             @__ctrl.Height = new System.Web.UI.WebControls.Unit(200D, System.Web.UI.WebControls.UnitType.Pixel);
             @__ctrl.Width = new System.Web.UI.WebControls.Unit(150D, System.Web.UI.WebControls.UnitType.Pixel);
@@ -775,7 +775,7 @@ namespace ASP {
             @__ctrl = new AjaxControlToolkit.PopupControlExtender();
             this.popupext_floorname1 = @__ctrl;
             @__ctrl.TemplateControl = this;
-            ((System.Web.UI.Control)(@__ctrl)).ApplyStyleSheetSkin(this.Page);
+            @__ctrl.ApplyStyleSheetSkin(this.Page);
             @__ctrl.ID = "popupext_floorname1";
             // Opens panel_floorname1 under txt_floorname1. Renaming either control requires
             // changing this extender to match.

@@ -198,7 +198,7 @@ namespace ASP {
             global::FarPoint.Web.Spread.SheetView @__ctrl;
             @__ctrl = new global::FarPoint.Web.Spread.SheetView();
             @__ctrl.SheetName = "Sheet1";
-            @__ctrl.SelectionBackColor = global::System.Drawing.Color.FromArgb(((int)(((byte)(12)))), ((int)(((byte)(166)))), ((int)(((byte)(202)))));
+            @__ctrl.SelectionBackColor = global::System.Drawing.Color.FromArgb(12, 166, 202);
             return @__ctrl;
         }
         
