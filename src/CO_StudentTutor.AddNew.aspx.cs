@@ -13,37 +13,14 @@ using System.IO;
 using System.Data.OleDb;
 using System.Security.Cryptography;
 
-using System.Data.SqlClient;
 using System.Web;
-using System.Web.UI.WebControls;
-using System.Web.UI.HtmlControls;
 using FarPoint.Web.Spread;
-using DravanoDataAccess;
-using System.Collections;
-using System.Drawing;
-using System.Data;
-using System.Data.SqlClient;
-using System.Web.UI.WebControls;
-using System.Web;
 using System.Web.Security;
-using System.Web.UI;
-using System.Web.UI.WebControls;
-using System.Collections;
 using System.Security;
-using System.IO;
 
-using System.Web.UI;
-using System.IO;
 using System.Collections.Generic;
 using System.Drawing.Imaging;
-using System.Web.UI.WebControls;
-using System.Web.UI.HtmlControls;
-using System.Collections;
-using System.IO;
-using System.Security.Cryptography;
 using Farpoint = FarPoint.Web.Spread;
-
-using System.Data.SqlClient;
 
 #endregion
 
