@@ -292,7 +292,7 @@ public partial class CO_StudentTutor : System.Web.UI.Page
                             }
                         }
 
-                        fpspread1(0);
+                        fpspread2(0);
                         stafadd();
                         assigncount();
                     }
@@ -399,7 +399,7 @@ public partial class CO_StudentTutor : System.Web.UI.Page
         ddl_edudepartment.Items.Clear();
         txt_staffname1.Text = "";
         ddl_edudepartment.Items.Clear();
-        fpspread1(0);
+        fpspread2(0);
         staffadd = 0;
         if (ddl_dept.Items.Count == 0)
         {
@@ -425,7 +425,7 @@ public partial class CO_StudentTutor : System.Web.UI.Page
         popdiv.Visible = false;
         div_savepopopenstudtable.Visible = false;
     }
-    public void fpspread1(int k)
+    public void fpspread2(int k)
     {
 
         Fpspread2.Sheets[0].RowCount = 0;
@@ -579,7 +579,7 @@ public partial class CO_StudentTutor : System.Web.UI.Page
     {
         div_imgdiv2.Visible = false; imgdiv2.Visible = false;
         lblalerterr.Visible = false;
-        fpspread1(0);
+        fpspread2(0);
         loadexistingdatanew();
         ddl_dept.Enabled = false;
         btn_addstaffquestion.Enabled = false;
@@ -766,7 +766,7 @@ public partial class CO_StudentTutor : System.Web.UI.Page
                     }
                 }
 
-            fpspread1(0);
+            fpspread2(0);
             loadexistingdatanew();
             assigncount();
 
